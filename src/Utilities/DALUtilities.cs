@@ -9,7 +9,7 @@ using Core.BAL;
 
 namespace Core.Utilities
 {
-    public class DALUtilities
+    public static class DALUtilities
     {
         /// <summary>
         /// Builds a string of decimal digits from a cryptographic generator. Each full block of six
@@ -28,7 +28,7 @@ namespace Core.Utilities
                 }
                 if (length % 6 != 0)
                 {
-                    int power = (int)(Math.Pow(10, (length % 6)));
+                    int power = (int)(Math.Pow(10, (length % 6) - 1));
                     seed += power + GetSecureRandom(rng, power * 9 - 1);
                 }
             }
@@ -69,7 +69,7 @@ namespace Core.Utilities
         /// Gives the SHA-256 of the ASCII bytes, which is always 32 bytes. Characters outside ASCII
         /// are encoded as '?' before hashing.
         /// </summary>
-        public static byte[] GetPasswordByteArray(string passwd)
+        public static byte[] GetPasswordByteArray(this string passwd)
         {
             System.Security.Cryptography.SHA256Managed md = new System.Security.Cryptography.SHA256Managed();
             return md.ComputeHash(ASCIIEncoding.ASCII.GetBytes(passwd));
@@ -79,7 +79,7 @@ namespace Core.Utilities
         /// Arrays of different length are unequal. Otherwise every byte is checked, even after a
         /// mismatch. A null array throws.
         /// </summary>
-        public static bool CompareBytes(byte[] a, byte[] b)
+        public static bool CompareBytes(this byte[] a, byte[] b)
         {
             bool eq = true;
 

@@ -35,7 +35,7 @@ namespace Core.Utilities
 
         public static long GetSequenceNumber(this EFT_NewEntities db, string seqName, int count)
         {
-            System.Data.Objects.ObjectParameter outPut = new System.Data.Objects.ObjectParameter("SeqNum", typeof(long));
+            System.Data.Entity.Core.Objects.ObjectParameter outPut = new System.Data.Entity.Core.Objects.ObjectParameter("SeqNum", typeof(long));
             bool lockTaken = false;
             
             try

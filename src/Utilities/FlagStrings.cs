@@ -63,7 +63,10 @@ namespace Core.Utilities
         Parsed = 100,
         BridgeError = 53,
         Reversed = 54,
-        ReadyToCheckReturn = 55
+        ReadyToCheckReturn = 55,
+        Returned = 16,
+        Released = 17,
+        Deleted = 21
     }
 
     public enum InItemStatus
@@ -84,7 +87,12 @@ namespace Core.Utilities
         /// </summary>
         ReturnSent = 2,
         SendingFailed = 20,
-        ReturnFileGenerated = 27
+        ReturnFileGenerated = 27,
+        CreditConfirmation = 5,
+        DebitConfirmation = 6,
+        OutRetSuccess = 56,
+        OutRetFailed = 57,
+        OutRetRejectedMaker = 58
     }
 
     public enum OutItemPriority
@@ -111,7 +119,8 @@ namespace Core.Utilities
     public enum LocalInstrumentEnum
     {
         RTGS_SSCT,
-        RTGS_FICT
+        RTGS_FICT,
+        None = -1
     }
 
     public enum ActionType
@@ -133,7 +142,8 @@ namespace Core.Utilities
         /// </summary>
         Fatal = 99,
         UnLock_User = 26,
-        Log_In_Out = 27
+        Log_In_Out = 27,
+        OtherActivities = 28
     }
 
     public enum MessageType

@@ -1,8 +1,8 @@
 namespace Core.DAL.BachModel
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     public partial class BeftnEntities : ObjectContext
     {

@@ -5,10 +5,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="Account")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="Account")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Account : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Account : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -33,7 +33,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AccountNo
         {
@@ -57,7 +57,7 @@ namespace Core.DAL.EFTModel
                     // Throws when value is null, since the key column is declared non-nullable;
                     // the check runs before the field is overwritten, so a rejected value leaves
                     // the old key in place.
-                    _AccountNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "AccountNo");
+                    _AccountNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "AccountNo");
                     // Must come after the write; this call marks the property modified for the
                     // next save.
                     ReportPropertyChanged("AccountNo");
@@ -72,7 +72,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -86,7 +86,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("Name");
                 // Non-nullable column: a null Name throws. Unlike the key, there is no equality
                 // check, so assigning the current value still marks Name modified.
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -98,7 +98,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MobileNo
         {
@@ -112,7 +112,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("MobileNo");
                 // Passing true allows null, matching the nullable MobileNo column; null clears the
                 // number.
-                _MobileNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "MobileNo");
+                _MobileNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "MobileNo");
                 ReportPropertyChanged("MobileNo");
                 OnMobileNoChanged();
             }

@@ -5,10 +5,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="AccountNoCharge")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="AccountNoCharge")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class AccountNoCharge : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class AccountNoCharge : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -31,7 +31,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AccountNo
         {
@@ -49,7 +49,7 @@ namespace Core.DAL.EFTModel
                     ReportPropertyChanging("AccountNo");
                     // Validation happens before the write, so a rejected null leaves the previous
                     // key intact.
-                    _AccountNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "AccountNo");
+                    _AccountNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "AccountNo");
                     ReportPropertyChanged("AccountNo");
                     OnAccountNoChanged();
                 }

@@ -5,10 +5,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="AccountStatu")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="AccountStatu")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class AccountStatu : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class AccountStatu : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -41,7 +41,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 Id
         {
@@ -61,7 +61,7 @@ namespace Core.DAL.EFTModel
                     ReportPropertyChanging("Id");
                     // The value-type overload has no null flag; any Int64 is accepted, including
                     // zero.
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -74,7 +74,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AccId
         {
@@ -88,7 +88,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("AccId");
                 // AccId is a plain non-nullable string. No relationship is declared, so nothing
                 // here checks that an account with this key exists.
-                _AccId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "AccId");
+                _AccId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "AccId");
                 ReportPropertyChanged("AccId");
                 OnAccIdChanged();
             }
@@ -100,7 +100,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Type
         {
@@ -113,7 +113,7 @@ namespace Core.DAL.EFTModel
                 OnTypeChanging(value);
                 ReportPropertyChanging("Type");
                 // Non-nullable string; null throws before the field changes.
-                _Type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Type");
+                _Type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Type");
                 ReportPropertyChanged("Type");
                 OnTypeChanged();
             }
@@ -125,7 +125,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Amount
         {
@@ -139,7 +139,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("Amount");
                 // Decimal is a value type, so only the column's declared precision, enforced at
                 // save, limits it; the setter accepts any value.
-                _Amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Amount");
+                _Amount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Amount");
                 ReportPropertyChanged("Amount");
                 OnAmountChanged();
             }
@@ -151,7 +151,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Swift
         {
@@ -164,7 +164,7 @@ namespace Core.DAL.EFTModel
                 OnSwiftChanging(value);
                 ReportPropertyChanging("Swift");
                 // Null throws. Format and length are not checked here, so an empty string passes.
-                _Swift = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Swift");
+                _Swift = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Swift");
                 ReportPropertyChanged("Swift");
                 OnSwiftChanged();
             }
@@ -176,7 +176,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Currency
         {
@@ -190,7 +190,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("Currency");
                 // Null throws. The currency string is stored as given, with no case or code
                 // validation.
-                _Currency = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Currency");
+                _Currency = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Currency");
                 ReportPropertyChanged("Currency");
                 OnCurrencyChanged();
             }

@@ -5,10 +5,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BBCharge")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BBCharge")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class BBCharge : global::System.Data.Objects.DataClasses.EntityObject
+    public class BBCharge : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -38,7 +38,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.DateTime ActivationDate
         {
             get
@@ -56,7 +56,7 @@ namespace Core.DAL.EFTModel
                     // SetValidValue passes a DateTime through unchanged; the column is
                     // non-nullable, so an unset value stays DateTime.MinValue, which some database
                     // date types cannot store.
-                    _ActivationDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ActivationDate");
+                    _ActivationDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ActivationDate");
                     ReportPropertyChanged("ActivationDate");
                 }
             }
@@ -67,7 +67,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal BBChargeAndVat
         {
             get
@@ -79,7 +79,7 @@ namespace Core.DAL.EFTModel
                 // Non-key setters report a change even when the same value is assigned, so the
                 // tracker may mark the entity modified without a real difference.
                 ReportPropertyChanging("BBChargeAndVat");
-                _BBChargeAndVat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "BBChargeAndVat");
+                _BBChargeAndVat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "BBChargeAndVat");
                 ReportPropertyChanged("BBChargeAndVat");
             }
         }
@@ -89,7 +89,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal BachCharge
         {
             get
@@ -99,7 +99,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("BachCharge");
-                _BachCharge = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "BachCharge");
+                _BachCharge = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "BachCharge");
                 ReportPropertyChanged("BachCharge");
             }
         }
@@ -109,7 +109,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal VatInPercent
         {
             get
@@ -121,7 +121,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("VatInPercent");
-                _VatInPercent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "VatInPercent");
+                _VatInPercent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "VatInPercent");
                 ReportPropertyChanged("VatInPercent");
             }
         }

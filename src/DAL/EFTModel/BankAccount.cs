@@ -5,10 +5,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BankAccount")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BankAccount")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class BankAccount : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class BankAccount : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -43,7 +43,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -61,7 +61,7 @@ namespace Core.DAL.EFTModel
                     ReportPropertyChanging("Id");
                     // Any Int32 is accepted; zero is a legal in-memory value and is not treated as
                     // unset.
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -74,7 +74,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Number
         {
@@ -88,7 +88,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("Number");
                 // Null throws. Number is not the key, so it can change after the entity is
                 // tracked.
-                _Number = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Number");
+                _Number = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Number");
                 ReportPropertyChanged("Number");
                 OnNumberChanged();
             }
@@ -100,7 +100,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Currency
         {
@@ -113,7 +113,7 @@ namespace Core.DAL.EFTModel
                 OnCurrencyChanging(value);
                 ReportPropertyChanging("Currency");
                 // Null throws; the code is stored as given.
-                _Currency = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Currency");
+                _Currency = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Currency");
                 ReportPropertyChanged("Currency");
                 OnCurrencyChanged();
             }
@@ -125,7 +125,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AcType
         {
@@ -138,7 +138,7 @@ namespace Core.DAL.EFTModel
                 OnAcTypeChanging(value);
                 ReportPropertyChanging("AcType");
                 // Null throws. No set of allowed values is enforced in the setter.
-                _AcType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "AcType");
+                _AcType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "AcType");
                 ReportPropertyChanged("AcType");
                 OnAcTypeChanged();
             }
@@ -150,7 +150,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Balance
         {
@@ -164,7 +164,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("Balance");
                 // No guard on equal values, so assigning the same balance still marks the row
                 // modified and includes it in the next update.
-                _Balance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Balance");
+                _Balance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Balance");
                 ReportPropertyChanged("Balance");
                 OnBalanceChanged();
             }
@@ -176,7 +176,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StatusCode
         {
@@ -189,7 +189,7 @@ namespace Core.DAL.EFTModel
                 OnStatusCodeChanging(value);
                 ReportPropertyChanging("StatusCode");
                 // Null throws. Any string, including an empty one, is accepted.
-                _StatusCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "StatusCode");
+                _StatusCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "StatusCode");
                 ReportPropertyChanged("StatusCode");
                 OnStatusCodeChanged();
             }
@@ -201,7 +201,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastUpdate
         {
@@ -217,7 +217,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("LastUpdate");
                 // DateTime is stored as given, Kind included. A default(DateTime) is accepted
                 // here, though the store column may not accept it.
-                _LastUpdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "LastUpdate");
+                _LastUpdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "LastUpdate");
                 ReportPropertyChanged("LastUpdate");
                 OnLastUpdateChanged();
             }
@@ -234,17 +234,17 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountBalance052_BankAccount", "BankAccountBalance052")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountBalance052_BankAccount", "BankAccountBalance052")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<BankAccountBalance052> BankAccountBalance052
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<BankAccountBalance052> BankAccountBalance052
         {
             get
             {
                 // The collection returned is owned by the relationship manager and is the same
                 // instance on every call. Items appear only after they are loaded or added.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<BankAccountBalance052>("EFT_NewModel.FK_BankAccountBalance052_BankAccount", "BankAccountBalance052");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<BankAccountBalance052>("EFT_NewModel.FK_BankAccountBalance052_BankAccount", "BankAccountBalance052");
             }
             set
             {
@@ -252,7 +252,7 @@ namespace Core.DAL.EFTModel
                 // detach related rows; remove items from the collection instead.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<BankAccountBalance052>("EFT_NewModel.FK_BankAccountBalance052_BankAccount", "BankAccountBalance052", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<BankAccountBalance052>("EFT_NewModel.FK_BankAccountBalance052_BankAccount", "BankAccountBalance052", value);
                 }
             }
         }
@@ -260,17 +260,17 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountBalance_BankAccount", "BankAccountBalance")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountBalance_BankAccount", "BankAccountBalance")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<BankAccountBalance> BankAccountBalances
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<BankAccountBalance> BankAccountBalances
         {
             get
             {
                 // Entries are matched through the FK_BankAccountBalance_BankAccount relationship,
                 // whose other end is BankAccountBalance.BankAccount.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<BankAccountBalance>("EFT_NewModel.FK_BankAccountBalance_BankAccount", "BankAccountBalance");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<BankAccountBalance>("EFT_NewModel.FK_BankAccountBalance_BankAccount", "BankAccountBalance");
             }
             set
             {
@@ -278,7 +278,7 @@ namespace Core.DAL.EFTModel
                 // to another owner; otherwise Entity Framework throws.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<BankAccountBalance>("EFT_NewModel.FK_BankAccountBalance_BankAccount", "BankAccountBalance", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<BankAccountBalance>("EFT_NewModel.FK_BankAccountBalance_BankAccount", "BankAccountBalance", value);
                 }
             }
         }

@@ -7,10 +7,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BankAccountBalance")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BankAccountBalance")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class BankAccountBalance : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class BankAccountBalance : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -57,7 +57,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 Id
         {
@@ -74,7 +74,7 @@ namespace Core.DAL.EFTModel
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
                     // Any Int64 passes, including zero and negatives.
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -87,7 +87,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 AccId
         {
@@ -103,7 +103,7 @@ namespace Core.DAL.EFTModel
                 // AccId holds the foreign key for the BankAccount navigation property. Changing
                 // one without the other can leave them out of step until the context reconciles
                 // them on detect or save.
-                _AccId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AccId");
+                _AccId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AccId");
                 ReportPropertyChanged("AccId");
                 OnAccIdChanged();
             }
@@ -115,7 +115,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 SeqNum
         {
@@ -129,7 +129,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("SeqNum");
                 // Not guarded and not unique in the setter, so duplicate sequence numbers are
                 // accepted here.
-                _SeqNum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SeqNum");
+                _SeqNum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SeqNum");
                 ReportPropertyChanged("SeqNum");
                 OnSeqNumChanged();
             }
@@ -141,7 +141,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> AmountCLAV
         {
@@ -155,7 +155,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("AmountCLAV");
                 // The nullable overload accepts null, which leaves the amount unset independently
                 // of TypeCLAV.
-                _AmountCLAV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountCLAV");
+                _AmountCLAV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountCLAV");
                 ReportPropertyChanged("AmountCLAV");
                 OnAmountCLAVChanged();
             }
@@ -167,7 +167,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean TypeCLAV
         {
@@ -181,7 +181,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("TypeCLAV");
                 // Stored independently of AmountCLAV; the setter does not keep the flag and the
                 // amount consistent.
-                _TypeCLAV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeCLAV");
+                _TypeCLAV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeCLAV");
                 ReportPropertyChanged("TypeCLAV");
                 OnTypeCLAVChanged();
             }
@@ -193,7 +193,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> AmountCLBD
         {
@@ -207,7 +207,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("AmountCLBD");
                 // Null is allowed and means no amount; the setter does not require the matching
                 // TypeCLBD flag to be true.
-                _AmountCLBD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountCLBD");
+                _AmountCLBD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountCLBD");
                 ReportPropertyChanged("AmountCLBD");
                 OnAmountCLBDChanged();
             }
@@ -219,7 +219,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean TypeCLBD
         {
@@ -232,7 +232,7 @@ namespace Core.DAL.EFTModel
                 OnTypeCLBDChanging(value);
                 ReportPropertyChanging("TypeCLBD");
                 // Not linked to AmountCLBD; callers must keep the pair consistent themselves.
-                _TypeCLBD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeCLBD");
+                _TypeCLBD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeCLBD");
                 ReportPropertyChanged("TypeCLBD");
                 OnTypeCLBDChanged();
             }
@@ -244,7 +244,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> AmountPRCD
         {
@@ -257,7 +257,7 @@ namespace Core.DAL.EFTModel
                 OnAmountPRCDChanging(value);
                 ReportPropertyChanging("AmountPRCD");
                 // Null is allowed. It is not tied to TypePRCD.
-                _AmountPRCD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountPRCD");
+                _AmountPRCD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountPRCD");
                 ReportPropertyChanged("AmountPRCD");
                 OnAmountPRCDChanged();
             }
@@ -269,7 +269,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean TypePRCD
         {
@@ -283,7 +283,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("TypePRCD");
                 // Flag and amount are separate columns; nothing here enforces that a true flag has
                 // an amount.
-                _TypePRCD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypePRCD");
+                _TypePRCD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypePRCD");
                 ReportPropertyChanged("TypePRCD");
                 OnTypePRCDChanged();
             }
@@ -295,7 +295,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> AmountRESV
         {
@@ -308,7 +308,7 @@ namespace Core.DAL.EFTModel
                 OnAmountRESVChanging(value);
                 ReportPropertyChanging("AmountRESV");
                 // Null is allowed; stored independently of TypeRESV.
-                _AmountRESV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountRESV");
+                _AmountRESV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountRESV");
                 ReportPropertyChanged("AmountRESV");
                 OnAmountRESVChanged();
             }
@@ -320,7 +320,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean TypeRESV
         {
@@ -333,7 +333,7 @@ namespace Core.DAL.EFTModel
                 OnTypeRESVChanging(value);
                 ReportPropertyChanging("TypeRESV");
                 // Independent of AmountRESV in this setter.
-                _TypeRESV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeRESV");
+                _TypeRESV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeRESV");
                 ReportPropertyChanged("TypeRESV");
                 OnTypeRESVChanged();
             }
@@ -345,7 +345,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> AmountOPBD
         {
@@ -358,7 +358,7 @@ namespace Core.DAL.EFTModel
                 OnAmountOPBDChanging(value);
                 ReportPropertyChanging("AmountOPBD");
                 // Null is allowed; stored independently of TypeOPBD.
-                _AmountOPBD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountOPBD");
+                _AmountOPBD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountOPBD");
                 ReportPropertyChanged("AmountOPBD");
                 OnAmountOPBDChanged();
             }
@@ -370,7 +370,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean TypeOPBD
         {
@@ -383,7 +383,7 @@ namespace Core.DAL.EFTModel
                 OnTypeOPBDChanging(value);
                 ReportPropertyChanging("TypeOPBD");
                 // Independent of AmountOPBD in this setter.
-                _TypeOPBD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeOPBD");
+                _TypeOPBD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeOPBD");
                 ReportPropertyChanged("TypeOPBD");
                 OnTypeOPBDChanged();
             }
@@ -395,7 +395,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> AmountFWAV
         {
@@ -408,7 +408,7 @@ namespace Core.DAL.EFTModel
                 OnAmountFWAVChanging(value);
                 ReportPropertyChanging("AmountFWAV");
                 // Null is allowed; stored independently of TypeFWAV.
-                _AmountFWAV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountFWAV");
+                _AmountFWAV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountFWAV");
                 ReportPropertyChanged("AmountFWAV");
                 OnAmountFWAVChanged();
             }
@@ -420,7 +420,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean TypeFWAV
         {
@@ -433,7 +433,7 @@ namespace Core.DAL.EFTModel
                 OnTypeFWAVChanging(value);
                 ReportPropertyChanging("TypeFWAV");
                 // Independent of AmountFWAV in this setter.
-                _TypeFWAV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeFWAV");
+                _TypeFWAV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeFWAV");
                 ReportPropertyChanged("TypeFWAV");
                 OnTypeFWAVChanged();
             }
@@ -445,7 +445,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DateBalance
         {
@@ -458,7 +458,7 @@ namespace Core.DAL.EFTModel
                 OnDateBalanceChanging(value);
                 ReportPropertyChanging("DateBalance");
                 // No range check here; default(DateTime) is accepted in memory.
-                _DateBalance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DateBalance");
+                _DateBalance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DateBalance");
                 ReportPropertyChanged("DateBalance");
                 OnDateBalanceChanged();
             }
@@ -470,7 +470,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CreationTime
         {
@@ -483,7 +483,7 @@ namespace Core.DAL.EFTModel
                 OnCreationTimeChanging(value);
                 ReportPropertyChanging("CreationTime");
                 // Set by the caller. The setter does not stamp the current time.
-                _CreationTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CreationTime");
+                _CreationTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CreationTime");
                 ReportPropertyChanged("CreationTime");
                 OnCreationTimeChanged();
             }
@@ -495,7 +495,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StatementId
         {
@@ -508,7 +508,7 @@ namespace Core.DAL.EFTModel
                 OnStatementIdChanging(value);
                 ReportPropertyChanging("StatementId");
                 // Null throws, since the column is non-nullable; an empty string passes.
-                _StatementId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "StatementId");
+                _StatementId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "StatementId");
                 ReportPropertyChanged("StatementId");
                 OnStatementIdChanged();
             }
@@ -520,7 +520,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PageNo
         {
@@ -533,7 +533,7 @@ namespace Core.DAL.EFTModel
                 OnPageNoChanging(value);
                 ReportPropertyChanging("PageNo");
                 // Any Int32 is accepted, including zero and negatives.
-                _PageNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PageNo");
+                _PageNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PageNo");
                 ReportPropertyChanged("PageNo");
                 OnPageNoChanged();
             }
@@ -550,7 +550,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountBalance_BankAccount", "BankAccount")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountBalance_BankAccount", "BankAccount")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -560,13 +560,13 @@ namespace Core.DAL.EFTModel
             {
                 // Returns null when the related account is neither loaded nor attached, even when
                 // AccId is set. Load it through BankAccountReference first.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Core.DAL.EFTModel.BankAccount>("EFT_NewModel.FK_BankAccountBalance_BankAccount", "BankAccount").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Core.DAL.EFTModel.BankAccount>("EFT_NewModel.FK_BankAccountBalance_BankAccount", "BankAccount").Value;
             }
             // Assigning null removes the relationship. Assigning an account ties this balance to
             // it through the same relationship as BankAccount.BankAccountBalances.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Core.DAL.EFTModel.BankAccount>("EFT_NewModel.FK_BankAccountBalance_BankAccount", "BankAccount").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Core.DAL.EFTModel.BankAccount>("EFT_NewModel.FK_BankAccountBalance_BankAccount", "BankAccount").Value = value;
             }
         }
         /// <summary>
@@ -574,13 +574,13 @@ namespace Core.DAL.EFTModel
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Core.DAL.EFTModel.BankAccount> BankAccountReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Core.DAL.EFTModel.BankAccount> BankAccountReference
         {
             get
             {
                 // This reference object is where loading happens, for example by calling Load; the
                 // BankAccount property reads its Value.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Core.DAL.EFTModel.BankAccount>("EFT_NewModel.FK_BankAccountBalance_BankAccount", "BankAccount");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Core.DAL.EFTModel.BankAccount>("EFT_NewModel.FK_BankAccountBalance_BankAccount", "BankAccount");
             }
             set
             {
@@ -588,7 +588,7 @@ namespace Core.DAL.EFTModel
                 // another entity, else Entity Framework throws.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Core.DAL.EFTModel.BankAccount>("EFT_NewModel.FK_BankAccountBalance_BankAccount", "BankAccount", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Core.DAL.EFTModel.BankAccount>("EFT_NewModel.FK_BankAccountBalance_BankAccount", "BankAccount", value);
                 }
             }
         }
@@ -596,24 +596,24 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountEntry_BankAccountBalance", "BankAccountEntry")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountEntry_BankAccountBalance", "BankAccountEntry")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Core.DAL.EFTModel.BankAccountEntry> BankAccountEntries
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Core.DAL.EFTModel.BankAccountEntry> BankAccountEntries
         {
             get
             {
                 // Entries stay empty until they are loaded or added; enumerating does not itself
                 // trigger loading.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Core.DAL.EFTModel.BankAccountEntry>("EFT_NewModel.FK_BankAccountEntry_BankAccountBalance", "BankAccountEntry");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Core.DAL.EFTModel.BankAccountEntry>("EFT_NewModel.FK_BankAccountEntry_BankAccountBalance", "BankAccountEntry");
             }
             set
             {
                 // Null is ignored, so related entries can't be cleared by assigning null.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Core.DAL.EFTModel.BankAccountEntry>("EFT_NewModel.FK_BankAccountEntry_BankAccountBalance", "BankAccountEntry", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Core.DAL.EFTModel.BankAccountEntry>("EFT_NewModel.FK_BankAccountEntry_BankAccountBalance", "BankAccountEntry", value);
                 }
             }
         }

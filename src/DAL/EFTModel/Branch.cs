@@ -5,10 +5,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="Branch")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="Branch")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class Branch : global::System.Data.Objects.DataClasses.EntityObject
+    public class Branch : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -47,7 +47,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 BranchId
         {
             get
@@ -61,7 +61,7 @@ namespace Core.DAL.EFTModel
                 if (_BranchId != value)
                 {
                     ReportPropertyChanging("BranchId");
-                    _BranchId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "BranchId");
+                    _BranchId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "BranchId");
                     ReportPropertyChanged("BranchId");
                 }
             }
@@ -72,7 +72,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String BankCode
         {
             get
@@ -84,7 +84,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("BankCode");
                 // Passing false as the nullable flag makes SetValidValue throw on null, so every
                 // non-nullable string must be supplied, including through the factory.
-                _BankCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BankCode");
+                _BankCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BankCode");
                 ReportPropertyChanged("BankCode");
             }
         }
@@ -94,7 +94,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String DistrictId
         {
             get
@@ -104,7 +104,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("DistrictId");
-                _DistrictId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DistrictId");
+                _DistrictId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DistrictId");
                 ReportPropertyChanged("DistrictId");
             }
         }
@@ -114,7 +114,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String BranchCode
         {
             get
@@ -126,7 +126,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("BranchCode");
                 // BranchCode, CheckDigit and RoutingNumber are kept as independent strings;
                 // nothing here checks that they agree with each other or with BankCode.
-                _BranchCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BranchCode");
+                _BranchCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BranchCode");
                 ReportPropertyChanged("BranchCode");
             }
         }
@@ -136,7 +136,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String CheckDigit
         {
             get
@@ -146,7 +146,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("CheckDigit");
-                _CheckDigit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CheckDigit");
+                _CheckDigit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CheckDigit");
                 ReportPropertyChanged("CheckDigit");
             }
         }
@@ -156,7 +156,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String RoutingNumber
         {
             get
@@ -166,7 +166,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("RoutingNumber");
-                _RoutingNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RoutingNumber");
+                _RoutingNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RoutingNumber");
                 ReportPropertyChanged("RoutingNumber");
             }
         }
@@ -176,7 +176,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String BranchName
         {
             get
@@ -186,7 +186,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("BranchName");
-                _BranchName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BranchName");
+                _BranchName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BranchName");
                 ReportPropertyChanged("BranchName");
             }
         }
@@ -196,7 +196,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 Rowstate
         {
             get
@@ -207,7 +207,7 @@ namespace Core.DAL.EFTModel
             {
                 // Rowstate is stored as a raw integer; this code gives no meaning to its values.
                 ReportPropertyChanging("Rowstate");
-                _Rowstate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Rowstate");
+                _Rowstate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Rowstate");
                 ReportPropertyChanged("Rowstate");
             }
         }
@@ -217,7 +217,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String PrivateBranchCode
         {
             get
@@ -227,7 +227,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("PrivateBranchCode");
-                _PrivateBranchCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PrivateBranchCode");
+                _PrivateBranchCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PrivateBranchCode");
                 ReportPropertyChanged("PrivateBranchCode");
             }
         }
@@ -237,7 +237,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String BranchShortName
         {
             get
@@ -248,7 +248,7 @@ namespace Core.DAL.EFTModel
             {
                 ReportPropertyChanging("BranchShortName");
                 // Passing true lets this optional column accept null without throwing.
-                _BranchShortName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "BranchShortName");
+                _BranchShortName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "BranchShortName");
                 ReportPropertyChanged("BranchShortName");
             }
         }
@@ -258,7 +258,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String BranchIdCbs
         {
             get
@@ -268,7 +268,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("BranchIdCbs");
-                _BranchIdCbs = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "BranchIdCbs");
+                _BranchIdCbs = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "BranchIdCbs");
                 ReportPropertyChanged("BranchIdCbs");
             }
         }
@@ -278,7 +278,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String GLAccount
         {
             get
@@ -288,7 +288,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("GLAccount");
-                _GLAccount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "GLAccount");
+                _GLAccount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "GLAccount");
                 ReportPropertyChanged("GLAccount");
             }
         }
@@ -303,14 +303,14 @@ namespace Core.DAL.EFTModel
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_br_rel_message_Branch", "br_rel_message")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<br_rel_message> br_rel_message
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_br_rel_message_Branch", "br_rel_message")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<br_rel_message> br_rel_message
         {
             // The collection is created by the relationship manager on first access, so it is
             // never null, though it may be empty until loaded.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<br_rel_message>("EFT_NewModel.FK_br_rel_message_Branch", "br_rel_message");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<br_rel_message>("EFT_NewModel.FK_br_rel_message_Branch", "br_rel_message");
             }
             set
             {
@@ -318,7 +318,7 @@ namespace Core.DAL.EFTModel
                 // nothing; a non-null value is accepted only while the entity is detached.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<br_rel_message>("EFT_NewModel.FK_br_rel_message_Branch", "br_rel_message", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<br_rel_message>("EFT_NewModel.FK_br_rel_message_Branch", "br_rel_message", value);
                 }
             }
         }
@@ -328,17 +328,17 @@ namespace Core.DAL.EFTModel
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_branch_bank", "Bank")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_branch_bank", "Bank")]
         public Bank Bank
         {
             // Returns null until the Bank is tracked or loaded through BankReference.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_branch_bank", "Bank").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_branch_bank", "Bank").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_branch_bank", "Bank").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_branch_bank", "Bank").Value = value;
             }
         }
         /// <summary>
@@ -346,17 +346,17 @@ namespace Core.DAL.EFTModel
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Bank> BankReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Bank> BankReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_branch_bank", "Bank");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_branch_bank", "Bank");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Bank>("EFT_NewModel.FK_branch_bank", "Bank", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Bank>("EFT_NewModel.FK_branch_bank", "Bank", value);
                 }
             }
         }
@@ -366,20 +366,20 @@ namespace Core.DAL.EFTModel
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_EdrIn_Branch", "EdrIn")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<EdrIn> EdrIns
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_EdrIn_Branch", "EdrIn")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EdrIn> EdrIns
         {
             // Transfer record collections load lazily only if the context allows it; otherwise
             // call Load on the collection before iterating.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EdrIn>("EFT_NewModel.FK_EdrIn_Branch", "EdrIn");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EdrIn>("EFT_NewModel.FK_EdrIn_Branch", "EdrIn");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EdrIn>("EFT_NewModel.FK_EdrIn_Branch", "EdrIn", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EdrIn>("EFT_NewModel.FK_EdrIn_Branch", "EdrIn", value);
                 }
             }
         }
@@ -389,18 +389,18 @@ namespace Core.DAL.EFTModel
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_EdrOut_Branch", "EdrOut")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<EdrOut> EdrOuts
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_EdrOut_Branch", "EdrOut")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EdrOut> EdrOuts
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EdrOut>("EFT_NewModel.FK_EdrOut_Branch", "EdrOut");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EdrOut>("EFT_NewModel.FK_EdrOut_Branch", "EdrOut");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EdrOut>("EFT_NewModel.FK_EdrOut_Branch", "EdrOut", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EdrOut>("EFT_NewModel.FK_EdrOut_Branch", "EdrOut", value);
                 }
             }
         }
@@ -410,20 +410,20 @@ namespace Core.DAL.EFTModel
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Xml.Serialization.XmlIgnore]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_UserEFT_Branch", "UserEFT")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<UserEFT> UserEFTs
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_UserEFT_Branch", "UserEFT")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<UserEFT> UserEFTs
         {
             // Same relationship-manager rules as the other collections: never null, filled only
             // when loaded or added to.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UserEFT>("EFT_NewModel.FK_UserEFT_Branch", "UserEFT");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UserEFT>("EFT_NewModel.FK_UserEFT_Branch", "UserEFT");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UserEFT>("EFT_NewModel.FK_UserEFT_Branch", "UserEFT", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UserEFT>("EFT_NewModel.FK_UserEFT_Branch", "UserEFT", value);
                 }
             }
         }

@@ -5,10 +5,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="Certificate")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="Certificate")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class Certificate : global::System.Data.Objects.DataClasses.EntityObject
+    public class Certificate : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -34,7 +34,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Id
         {
             get
@@ -48,7 +48,7 @@ namespace Core.DAL.EFTModel
                 if (_Id != value)
                 {
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
                     ReportPropertyChanged("Id");
                 }
             }
@@ -59,7 +59,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String CN
         {
             get
@@ -70,7 +70,7 @@ namespace Core.DAL.EFTModel
             {
                 ReportPropertyChanging("CN");
                 // CN is non-nullable, so a null value throws here rather than at save time.
-                _CN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CN");
+                _CN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CN");
                 ReportPropertyChanged("CN");
             }
         }
@@ -80,7 +80,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime ExpiresOn
         {
             get
@@ -92,7 +92,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("ExpiresOn");
                 // ExpiresOn is stored as given, with no time zone conversion, so callers comparing
                 // it with the current time must use the same kind of DateTime.
-                _ExpiresOn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpiresOn");
+                _ExpiresOn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpiresOn");
                 ReportPropertyChanged("ExpiresOn");
             }
         }

@@ -7,10 +7,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="UserView")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="UserView")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class UserView : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class UserView : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -44,7 +44,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 UserID
         {
@@ -58,7 +58,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnUserIDChanging(value);
                     ReportPropertyChanging("UserID");
-                    _UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "UserID");
+                    _UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "UserID");
                     ReportPropertyChanged("UserID");
                     OnUserIDChanged();
                 }
@@ -71,7 +71,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -85,7 +85,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnNameChanging(value);
                     ReportPropertyChanging("Name");
-                    _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
+                    _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
                     ReportPropertyChanged("Name");
                     OnNameChanged();
                 }
@@ -98,7 +98,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ActivityStatus
         {
@@ -112,7 +112,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnActivityStatusChanging(value);
                     ReportPropertyChanging("ActivityStatus");
-                    _ActivityStatus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ActivityStatus");
+                    _ActivityStatus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ActivityStatus");
                     ReportPropertyChanged("ActivityStatus");
                     OnActivityStatusChanged();
                 }
@@ -125,7 +125,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 BranchID
         {
@@ -139,7 +139,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnBranchIDChanging(value);
                     ReportPropertyChanging("BranchID");
-                    _BranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "BranchID");
+                    _BranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "BranchID");
                     ReportPropertyChanged("BranchID");
                     OnBranchIDChanged();
                 }
@@ -152,7 +152,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FullName
         {
@@ -164,7 +164,7 @@ namespace Core.DAL.EFTModel
             {
                 OnFullNameChanging(value);
                 ReportPropertyChanging("FullName");
-                _FullName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FullName");
+                _FullName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FullName");
                 ReportPropertyChanged("FullName");
                 OnFullNameChanged();
             }
@@ -176,7 +176,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhoneNo
         {
@@ -188,7 +188,7 @@ namespace Core.DAL.EFTModel
             {
                 OnPhoneNoChanging(value);
                 ReportPropertyChanging("PhoneNo");
-                _PhoneNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PhoneNo");
+                _PhoneNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PhoneNo");
                 ReportPropertyChanged("PhoneNo");
                 OnPhoneNoChanged();
             }
@@ -200,7 +200,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ExpiresOn
         {
@@ -214,7 +214,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnExpiresOnChanging(value);
                     ReportPropertyChanging("ExpiresOn");
-                    _ExpiresOn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpiresOn");
+                    _ExpiresOn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpiresOn");
                     ReportPropertyChanged("ExpiresOn");
                     OnExpiresOnChanged();
                 }
@@ -227,7 +227,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Make_BDT
         {
@@ -239,7 +239,7 @@ namespace Core.DAL.EFTModel
             {
                 OnMake_BDTChanging(value);
                 ReportPropertyChanging("Make_BDT");
-                _Make_BDT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Make_BDT");
+                _Make_BDT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Make_BDT");
                 ReportPropertyChanged("Make_BDT");
                 OnMake_BDTChanged();
             }
@@ -251,7 +251,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Check_BDT
         {
@@ -263,7 +263,7 @@ namespace Core.DAL.EFTModel
             {
                 OnCheck_BDTChanging(value);
                 ReportPropertyChanging("Check_BDT");
-                _Check_BDT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Check_BDT");
+                _Check_BDT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Check_BDT");
                 ReportPropertyChanged("Check_BDT");
                 OnCheck_BDTChanged();
             }
@@ -275,7 +275,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Send_BDT
         {
@@ -287,7 +287,7 @@ namespace Core.DAL.EFTModel
             {
                 OnSend_BDTChanging(value);
                 ReportPropertyChanging("Send_BDT");
-                _Send_BDT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Send_BDT");
+                _Send_BDT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Send_BDT");
                 ReportPropertyChanged("Send_BDT");
                 OnSend_BDTChanged();
             }
@@ -299,7 +299,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Make_USD
         {
@@ -311,7 +311,7 @@ namespace Core.DAL.EFTModel
             {
                 OnMake_USDChanging(value);
                 ReportPropertyChanging("Make_USD");
-                _Make_USD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Make_USD");
+                _Make_USD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Make_USD");
                 ReportPropertyChanged("Make_USD");
                 OnMake_USDChanged();
             }
@@ -323,7 +323,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Check_USD
         {
@@ -335,7 +335,7 @@ namespace Core.DAL.EFTModel
             {
                 OnCheck_USDChanging(value);
                 ReportPropertyChanging("Check_USD");
-                _Check_USD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Check_USD");
+                _Check_USD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Check_USD");
                 ReportPropertyChanged("Check_USD");
                 OnCheck_USDChanged();
             }
@@ -347,7 +347,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Send_USD
         {
@@ -359,7 +359,7 @@ namespace Core.DAL.EFTModel
             {
                 OnSend_USDChanging(value);
                 ReportPropertyChanging("Send_USD");
-                _Send_USD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Send_USD");
+                _Send_USD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Send_USD");
                 ReportPropertyChanged("Send_USD");
                 OnSend_USDChanged();
             }
@@ -371,7 +371,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Make_EUR
         {
@@ -383,7 +383,7 @@ namespace Core.DAL.EFTModel
             {
                 OnMake_EURChanging(value);
                 ReportPropertyChanging("Make_EUR");
-                _Make_EUR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Make_EUR");
+                _Make_EUR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Make_EUR");
                 ReportPropertyChanged("Make_EUR");
                 OnMake_EURChanged();
             }
@@ -395,7 +395,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Check_EUR
         {
@@ -407,7 +407,7 @@ namespace Core.DAL.EFTModel
             {
                 OnCheck_EURChanging(value);
                 ReportPropertyChanging("Check_EUR");
-                _Check_EUR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Check_EUR");
+                _Check_EUR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Check_EUR");
                 ReportPropertyChanged("Check_EUR");
                 OnCheck_EURChanged();
             }
@@ -419,7 +419,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Send_EUR
         {
@@ -431,7 +431,7 @@ namespace Core.DAL.EFTModel
             {
                 OnSend_EURChanging(value);
                 ReportPropertyChanging("Send_EUR");
-                _Send_EUR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Send_EUR");
+                _Send_EUR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Send_EUR");
                 ReportPropertyChanged("Send_EUR");
                 OnSend_EURChanged();
             }
@@ -443,7 +443,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Make_JPY
         {
@@ -455,7 +455,7 @@ namespace Core.DAL.EFTModel
             {
                 OnMake_JPYChanging(value);
                 ReportPropertyChanging("Make_JPY");
-                _Make_JPY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Make_JPY");
+                _Make_JPY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Make_JPY");
                 ReportPropertyChanged("Make_JPY");
                 OnMake_JPYChanged();
             }
@@ -467,7 +467,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Check_JPY
         {
@@ -479,7 +479,7 @@ namespace Core.DAL.EFTModel
             {
                 OnCheck_JPYChanging(value);
                 ReportPropertyChanging("Check_JPY");
-                _Check_JPY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Check_JPY");
+                _Check_JPY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Check_JPY");
                 ReportPropertyChanged("Check_JPY");
                 OnCheck_JPYChanged();
             }
@@ -491,7 +491,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Send_JPY
         {
@@ -503,7 +503,7 @@ namespace Core.DAL.EFTModel
             {
                 OnSend_JPYChanging(value);
                 ReportPropertyChanging("Send_JPY");
-                _Send_JPY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Send_JPY");
+                _Send_JPY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Send_JPY");
                 ReportPropertyChanged("Send_JPY");
                 OnSend_JPYChanged();
             }
@@ -515,7 +515,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Make_GBP
         {
@@ -527,7 +527,7 @@ namespace Core.DAL.EFTModel
             {
                 OnMake_GBPChanging(value);
                 ReportPropertyChanging("Make_GBP");
-                _Make_GBP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Make_GBP");
+                _Make_GBP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Make_GBP");
                 ReportPropertyChanged("Make_GBP");
                 OnMake_GBPChanged();
             }
@@ -539,7 +539,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Check_GBP
         {
@@ -551,7 +551,7 @@ namespace Core.DAL.EFTModel
             {
                 OnCheck_GBPChanging(value);
                 ReportPropertyChanging("Check_GBP");
-                _Check_GBP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Check_GBP");
+                _Check_GBP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Check_GBP");
                 ReportPropertyChanged("Check_GBP");
                 OnCheck_GBPChanged();
             }
@@ -563,7 +563,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Send_GBP
         {
@@ -575,7 +575,7 @@ namespace Core.DAL.EFTModel
             {
                 OnSend_GBPChanging(value);
                 ReportPropertyChanging("Send_GBP");
-                _Send_GBP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Send_GBP");
+                _Send_GBP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Send_GBP");
                 ReportPropertyChanged("Send_GBP");
                 OnSend_GBPChanged();
             }
@@ -587,7 +587,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ModifiedBy
         {
@@ -601,7 +601,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnModifiedByChanging(value);
                     ReportPropertyChanging("ModifiedBy");
-                    _ModifiedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ModifiedBy");
+                    _ModifiedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ModifiedBy");
                     ReportPropertyChanged("ModifiedBy");
                     OnModifiedByChanged();
                 }
@@ -614,7 +614,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ApprovedBy
         {
@@ -628,7 +628,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnApprovedByChanging(value);
                     ReportPropertyChanging("ApprovedBy");
-                    _ApprovedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ApprovedBy");
+                    _ApprovedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ApprovedBy");
                     ReportPropertyChanged("ApprovedBy");
                     OnApprovedByChanged();
                 }
@@ -641,7 +641,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Code
         {
@@ -653,7 +653,7 @@ namespace Core.DAL.EFTModel
             {
                 OnCodeChanging(value);
                 ReportPropertyChanging("Code");
-                _Code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Code");
+                _Code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Code");
                 ReportPropertyChanged("Code");
                 OnCodeChanged();
             }
@@ -669,10 +669,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="XmlProblem")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="XmlProblem")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class XmlProblem : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class XmlProblem : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -704,7 +704,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 XmlProblemId
         {
@@ -718,7 +718,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnXmlProblemIdChanging(value);
                     ReportPropertyChanging("XmlProblemId");
-                    _XmlProblemId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "XmlProblemId");
+                    _XmlProblemId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "XmlProblemId");
                     ReportPropertyChanged("XmlProblemId");
                     OnXmlProblemIdChanged();
                 }
@@ -731,7 +731,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String XmlName
         {
@@ -743,7 +743,7 @@ namespace Core.DAL.EFTModel
             {
                 OnXmlNameChanging(value);
                 ReportPropertyChanging("XmlName");
-                _XmlName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "XmlName");
+                _XmlName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "XmlName");
                 ReportPropertyChanged("XmlName");
                 OnXmlNameChanged();
             }
@@ -755,7 +755,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Filename
         {
@@ -767,7 +767,7 @@ namespace Core.DAL.EFTModel
             {
                 OnFilenameChanging(value);
                 ReportPropertyChanging("Filename");
-                _Filename = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Filename");
+                _Filename = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Filename");
                 ReportPropertyChanged("Filename");
                 OnFilenameChanged();
             }
@@ -779,7 +779,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Message
         {
@@ -791,7 +791,7 @@ namespace Core.DAL.EFTModel
             {
                 OnMessageChanging(value);
                 ReportPropertyChanging("Message");
-                _Message = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Message");
+                _Message = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Message");
                 ReportPropertyChanged("Message");
                 OnMessageChanged();
             }
@@ -803,7 +803,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime SettlementDate
         {
@@ -815,7 +815,7 @@ namespace Core.DAL.EFTModel
             {
                 OnSettlementDateChanging(value);
                 ReportPropertyChanging("SettlementDate");
-                _SettlementDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SettlementDate");
+                _SettlementDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SettlementDate");
                 ReportPropertyChanged("SettlementDate");
                 OnSettlementDateChanged();
             }
@@ -827,7 +827,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String XmlPath
         {
@@ -839,7 +839,7 @@ namespace Core.DAL.EFTModel
             {
                 OnXmlPathChanging(value);
                 ReportPropertyChanging("XmlPath");
-                _XmlPath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "XmlPath");
+                _XmlPath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "XmlPath");
                 ReportPropertyChanged("XmlPath");
                 OnXmlPathChanged();
             }
@@ -855,10 +855,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="Zone")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="Zone")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Zone : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Zone : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -884,7 +884,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -898,7 +898,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -911,7 +911,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DistrictCode
         {
@@ -923,7 +923,7 @@ namespace Core.DAL.EFTModel
             {
                 OnDistrictCodeChanging(value);
                 ReportPropertyChanging("DistrictCode");
-                _DistrictCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DistrictCode");
+                _DistrictCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DistrictCode");
                 ReportPropertyChanged("DistrictCode");
                 OnDistrictCodeChanged();
             }
@@ -935,7 +935,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> OperatingBranchId
         {
@@ -947,7 +947,7 @@ namespace Core.DAL.EFTModel
             {
                 OnOperatingBranchIdChanging(value);
                 ReportPropertyChanging("OperatingBranchId");
-                _OperatingBranchId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "OperatingBranchId");
+                _OperatingBranchId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "OperatingBranchId");
                 ReportPropertyChanged("OperatingBranchId");
                 OnOperatingBranchIdChanged();
             }
@@ -959,7 +959,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DistrictName
         {
@@ -971,7 +971,7 @@ namespace Core.DAL.EFTModel
             {
                 OnDistrictNameChanging(value);
                 ReportPropertyChanging("DistrictName");
-                _DistrictName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DistrictName");
+                _DistrictName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DistrictName");
                 ReportPropertyChanged("DistrictName");
                 OnDistrictNameChanged();
             }
@@ -991,10 +991,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="EFT_NewModel", Name="SettlementByBank_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="EFT_NewModel", Name="SettlementByBank_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SettlementByBank_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class SettlementByBank_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
     
@@ -1018,7 +1018,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NameStr
         {
@@ -1030,7 +1030,7 @@ namespace Core.DAL.EFTModel
             {
                 OnNameStrChanging(value);
                 ReportPropertyChanging("NameStr");
-                _NameStr = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NameStr");
+                _NameStr = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NameStr");
                 ReportPropertyChanged("NameStr");
                 OnNameStrChanged();
             }
@@ -1042,7 +1042,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String code
         {
@@ -1054,7 +1054,7 @@ namespace Core.DAL.EFTModel
             {
                 OncodeChanging(value);
                 ReportPropertyChanging("code");
-                _code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "code");
+                _code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "code");
                 ReportPropertyChanged("code");
                 OncodeChanged();
             }
@@ -1066,7 +1066,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> OriginCrItem
         {
@@ -1078,7 +1078,7 @@ namespace Core.DAL.EFTModel
             {
                 OnOriginCrItemChanging(value);
                 ReportPropertyChanging("OriginCrItem");
-                _OriginCrItem = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "OriginCrItem");
+                _OriginCrItem = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "OriginCrItem");
                 ReportPropertyChanged("OriginCrItem");
                 OnOriginCrItemChanged();
             }
@@ -1090,7 +1090,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> OriginCrAmount
         {
@@ -1102,7 +1102,7 @@ namespace Core.DAL.EFTModel
             {
                 OnOriginCrAmountChanging(value);
                 ReportPropertyChanging("OriginCrAmount");
-                _OriginCrAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "OriginCrAmount");
+                _OriginCrAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "OriginCrAmount");
                 ReportPropertyChanged("OriginCrAmount");
                 OnOriginCrAmountChanged();
             }
@@ -1114,7 +1114,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> RecptCrItem
         {
@@ -1126,7 +1126,7 @@ namespace Core.DAL.EFTModel
             {
                 OnRecptCrItemChanging(value);
                 ReportPropertyChanging("RecptCrItem");
-                _RecptCrItem = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "RecptCrItem");
+                _RecptCrItem = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "RecptCrItem");
                 ReportPropertyChanged("RecptCrItem");
                 OnRecptCrItemChanged();
             }
@@ -1138,7 +1138,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> RecptCrAmount
         {
@@ -1150,7 +1150,7 @@ namespace Core.DAL.EFTModel
             {
                 OnRecptCrAmountChanging(value);
                 ReportPropertyChanging("RecptCrAmount");
-                _RecptCrAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "RecptCrAmount");
+                _RecptCrAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "RecptCrAmount");
                 ReportPropertyChanged("RecptCrAmount");
                 OnRecptCrAmountChanged();
             }
@@ -1162,7 +1162,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> RecptDrItem
         {
@@ -1174,7 +1174,7 @@ namespace Core.DAL.EFTModel
             {
                 OnRecptDrItemChanging(value);
                 ReportPropertyChanging("RecptDrItem");
-                _RecptDrItem = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "RecptDrItem");
+                _RecptDrItem = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "RecptDrItem");
                 ReportPropertyChanged("RecptDrItem");
                 OnRecptDrItemChanged();
             }
@@ -1186,7 +1186,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> RecptDrAmount
         {
@@ -1198,7 +1198,7 @@ namespace Core.DAL.EFTModel
             {
                 OnRecptDrAmountChanging(value);
                 ReportPropertyChanging("RecptDrAmount");
-                _RecptDrAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "RecptDrAmount");
+                _RecptDrAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "RecptDrAmount");
                 ReportPropertyChanged("RecptDrAmount");
                 OnRecptDrAmountChanged();
             }
@@ -1210,7 +1210,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> NetAmount
         {
@@ -1222,7 +1222,7 @@ namespace Core.DAL.EFTModel
             {
                 OnNetAmountChanging(value);
                 ReportPropertyChanging("NetAmount");
-                _NetAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "NetAmount");
+                _NetAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "NetAmount");
                 ReportPropertyChanged("NetAmount");
                 OnNetAmountChanged();
             }

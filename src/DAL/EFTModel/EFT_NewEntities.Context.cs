@@ -1,7 +1,7 @@
 using System;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace Core.DAL.EFTModel
 {
@@ -68,133 +68,133 @@ namespace Core.DAL.EFTModel
         {
             get { return _AccountStatus  ?? (_AccountStatus = CreateObjectSet<AccountStatu>("AccountStatus")); }
         }
-        private System.Data.Objects.ObjectSet<AccountStatu> _AccountStatus;
+        private System.Data.Entity.Core.Objects.ObjectSet<AccountStatu> _AccountStatus;
 
         public ObjectSet<ActionLog> ActionLogs
         {
             get { return _ActionLogs  ?? (_ActionLogs = CreateObjectSet<ActionLog>("ActionLogs")); }
         }
-        private System.Data.Objects.ObjectSet<ActionLog> _ActionLogs;
+        private System.Data.Entity.Core.Objects.ObjectSet<ActionLog> _ActionLogs;
 
         public ObjectSet<BankAccountEntry> BankAccountEntries
         {
             get { return _BankAccountEntries  ?? (_BankAccountEntries = CreateObjectSet<BankAccountEntry>("BankAccountEntries")); }
         }
-        private System.Data.Objects.ObjectSet<BankAccountEntry> _BankAccountEntries;
+        private System.Data.Entity.Core.Objects.ObjectSet<BankAccountEntry> _BankAccountEntries;
 
         public ObjectSet<BankMessage> BankMessages
         {
             get { return _BankMessages  ?? (_BankMessages = CreateObjectSet<BankMessage>("BankMessages")); }
         }
-        private System.Data.Objects.ObjectSet<BankMessage> _BankMessages;
+        private System.Data.Entity.Core.Objects.ObjectSet<BankMessage> _BankMessages;
 
         public ObjectSet<BBCharge> BBCharges
         {
             get { return _BBCharges  ?? (_BBCharges = CreateObjectSet<BBCharge>("BBCharges")); }
         }
-        private System.Data.Objects.ObjectSet<BBCharge> _BBCharges;
+        private System.Data.Entity.Core.Objects.ObjectSet<BBCharge> _BBCharges;
 
         public ObjectSet<br_rel_message> br_rel_message
         {
             get { return _br_rel_message  ?? (_br_rel_message = CreateObjectSet<br_rel_message>("br_rel_message")); }
         }
-        private System.Data.Objects.ObjectSet<br_rel_message> _br_rel_message;
+        private System.Data.Entity.Core.Objects.ObjectSet<br_rel_message> _br_rel_message;
 
         public ObjectSet<branch_message> branch_message
         {
             get { return _branch_message  ?? (_branch_message = CreateObjectSet<branch_message>("branch_message")); }
         }
-        private System.Data.Objects.ObjectSet<branch_message> _branch_message;
+        private System.Data.Entity.Core.Objects.ObjectSet<branch_message> _branch_message;
 
         public ObjectSet<Certificate> Certificates
         {
             get { return _Certificates  ?? (_Certificates = CreateObjectSet<Certificate>("Certificates")); }
         }
-        private System.Data.Objects.ObjectSet<Certificate> _Certificates;
+        private System.Data.Entity.Core.Objects.ObjectSet<Certificate> _Certificates;
 
         public ObjectSet<EdrOutReturn> EdrOutReturns
         {
             get { return _EdrOutReturns  ?? (_EdrOutReturns = CreateObjectSet<EdrOutReturn>("EdrOutReturns")); }
         }
-        private System.Data.Objects.ObjectSet<EdrOutReturn> _EdrOutReturns;
+        private System.Data.Entity.Core.Objects.ObjectSet<EdrOutReturn> _EdrOutReturns;
 
         public ObjectSet<EFTSetting> EFTSettings
         {
             get { return _EFTSettings  ?? (_EFTSettings = CreateObjectSet<EFTSetting>("EFTSettings")); }
         }
-        private System.Data.Objects.ObjectSet<EFTSetting> _EFTSettings;
+        private System.Data.Entity.Core.Objects.ObjectSet<EFTSetting> _EFTSettings;
 
         public ObjectSet<Holiday> Holidays
         {
             get { return _Holidays  ?? (_Holidays = CreateObjectSet<Holiday>("Holidays")); }
         }
-        private System.Data.Objects.ObjectSet<Holiday> _Holidays;
+        private System.Data.Entity.Core.Objects.ObjectSet<Holiday> _Holidays;
 
         public ObjectSet<PageE> PageEs
         {
             get { return _PageEs  ?? (_PageEs = CreateObjectSet<PageE>("PageEs")); }
         }
-        private System.Data.Objects.ObjectSet<PageE> _PageEs;
+        private System.Data.Entity.Core.Objects.ObjectSet<PageE> _PageEs;
 
         public ObjectSet<PagesInRole> PagesInRoles
         {
             get { return _PagesInRoles  ?? (_PagesInRoles = CreateObjectSet<PagesInRole>("PagesInRoles")); }
         }
-        private System.Data.Objects.ObjectSet<PagesInRole> _PagesInRoles;
+        private System.Data.Entity.Core.Objects.ObjectSet<PagesInRole> _PagesInRoles;
 
         public ObjectSet<ReturnReason> ReturnReasons
         {
             get { return _ReturnReasons  ?? (_ReturnReasons = CreateObjectSet<ReturnReason>("ReturnReasons")); }
         }
-        private System.Data.Objects.ObjectSet<ReturnReason> _ReturnReasons;
+        private System.Data.Entity.Core.Objects.ObjectSet<ReturnReason> _ReturnReasons;
 
         public ObjectSet<Role> Roles
         {
             get { return _Roles  ?? (_Roles = CreateObjectSet<Role>("Roles")); }
         }
-        private System.Data.Objects.ObjectSet<Role> _Roles;
+        private System.Data.Entity.Core.Objects.ObjectSet<Role> _Roles;
 
         public ObjectSet<Sequence> Sequences
         {
             get { return _Sequences  ?? (_Sequences = CreateObjectSet<Sequence>("Sequences")); }
         }
-        private System.Data.Objects.ObjectSet<Sequence> _Sequences;
+        private System.Data.Entity.Core.Objects.ObjectSet<Sequence> _Sequences;
 
         public ObjectSet<SettEvent> SettEvents
         {
             get { return _SettEvents  ?? (_SettEvents = CreateObjectSet<SettEvent>("SettEvents")); }
         }
-        private System.Data.Objects.ObjectSet<SettEvent> _SettEvents;
+        private System.Data.Entity.Core.Objects.ObjectSet<SettEvent> _SettEvents;
 
         public ObjectSet<SettResponse> SettResponses
         {
             get { return _SettResponses  ?? (_SettResponses = CreateObjectSet<SettResponse>("SettResponses")); }
         }
-        private System.Data.Objects.ObjectSet<SettResponse> _SettResponses;
+        private System.Data.Entity.Core.Objects.ObjectSet<SettResponse> _SettResponses;
 
         public ObjectSet<TransactionCategory> TransactionCategories
         {
             get { return _TransactionCategories  ?? (_TransactionCategories = CreateObjectSet<TransactionCategory>("TransactionCategories")); }
         }
-        private System.Data.Objects.ObjectSet<TransactionCategory> _TransactionCategories;
+        private System.Data.Entity.Core.Objects.ObjectSet<TransactionCategory> _TransactionCategories;
 
         public ObjectSet<TransactionCode> TransactionCodes
         {
             get { return _TransactionCodes  ?? (_TransactionCodes = CreateObjectSet<TransactionCode>("TransactionCodes")); }
         }
-        private System.Data.Objects.ObjectSet<TransactionCode> _TransactionCodes;
+        private System.Data.Entity.Core.Objects.ObjectSet<TransactionCode> _TransactionCodes;
 
         public ObjectSet<XmlProblem> XmlProblems
         {
             get { return _XmlProblems  ?? (_XmlProblems = CreateObjectSet<XmlProblem>("XmlProblems")); }
         }
-        private System.Data.Objects.ObjectSet<XmlProblem> _XmlProblems;
+        private System.Data.Entity.Core.Objects.ObjectSet<XmlProblem> _XmlProblems;
 
         public ObjectSet<Zone> Zones
         {
             get { return _Zones  ?? (_Zones = CreateObjectSet<Zone>("Zones")); }
         }
-        private System.Data.Objects.ObjectSet<Zone> _Zones;
+        private System.Data.Entity.Core.Objects.ObjectSet<Zone> _Zones;
 
         /// <summary>
         /// Set over a view. Whether it can be written to depends on the model mapping, so inserts
@@ -204,55 +204,55 @@ namespace Core.DAL.EFTModel
         {
             get { return _BankMessageViews  ?? (_BankMessageViews = CreateObjectSet<BankMessageView>("BankMessageViews")); }
         }
-        private System.Data.Objects.ObjectSet<BankMessageView> _BankMessageViews;
+        private System.Data.Entity.Core.Objects.ObjectSet<BankMessageView> _BankMessageViews;
 
         public ObjectSet<SettResponseView> SettResponseViews
         {
             get { return _SettResponseViews  ?? (_SettResponseViews = CreateObjectSet<SettResponseView>("SettResponseViews")); }
         }
-        private System.Data.Objects.ObjectSet<SettResponseView> _SettResponseViews;
+        private System.Data.Entity.Core.Objects.ObjectSet<SettResponseView> _SettResponseViews;
 
         public ObjectSet<testzone> testzones
         {
             get { return _testzones  ?? (_testzones = CreateObjectSet<testzone>("testzones")); }
         }
-        private System.Data.Objects.ObjectSet<testzone> _testzones;
+        private System.Data.Entity.Core.Objects.ObjectSet<testzone> _testzones;
 
         public ObjectSet<password_history> password_history
         {
             get { return _password_history  ?? (_password_history = CreateObjectSet<password_history>("password_history")); }
         }
-        private System.Data.Objects.ObjectSet<password_history> _password_history;
+        private System.Data.Entity.Core.Objects.ObjectSet<password_history> _password_history;
 
         public ObjectSet<BankAccount> BankAccounts
         {
             get { return _BankAccounts  ?? (_BankAccounts = CreateObjectSet<BankAccount>("BankAccounts")); }
         }
-        private System.Data.Objects.ObjectSet<BankAccount> _BankAccounts;
+        private System.Data.Entity.Core.Objects.ObjectSet<BankAccount> _BankAccounts;
 
         public ObjectSet<BankAccountOther> BankAccountOthers
         {
             get { return _BankAccountOthers  ?? (_BankAccountOthers = CreateObjectSet<BankAccountOther>("BankAccountOthers")); }
         }
-        private System.Data.Objects.ObjectSet<BankAccountOther> _BankAccountOthers;
+        private System.Data.Entity.Core.Objects.ObjectSet<BankAccountOther> _BankAccountOthers;
 
         public ObjectSet<Confirmation> Confirmations
         {
             get { return _Confirmations  ?? (_Confirmations = CreateObjectSet<Confirmation>("Confirmations")); }
         }
-        private System.Data.Objects.ObjectSet<Confirmation> _Confirmations;
+        private System.Data.Entity.Core.Objects.ObjectSet<Confirmation> _Confirmations;
 
         public ObjectSet<RequestAndResponse> RequestAndResponses
         {
             get { return _RequestAndResponses  ?? (_RequestAndResponses = CreateObjectSet<RequestAndResponse>("RequestAndResponses")); }
         }
-        private System.Data.Objects.ObjectSet<RequestAndResponse> _RequestAndResponses;
+        private System.Data.Entity.Core.Objects.ObjectSet<RequestAndResponse> _RequestAndResponses;
 
         public ObjectSet<BankAccountBalanceView> BankAccountBalanceViews
         {
             get { return _BankAccountBalanceViews  ?? (_BankAccountBalanceViews = CreateObjectSet<BankAccountBalanceView>("BankAccountBalanceViews")); }
         }
-        private System.Data.Objects.ObjectSet<BankAccountBalanceView> _BankAccountBalanceViews;
+        private System.Data.Entity.Core.Objects.ObjectSet<BankAccountBalanceView> _BankAccountBalanceViews;
 
         /// <summary>
         /// The set name carries a numeric suffix and must be kept exactly as in the model.
@@ -261,139 +261,139 @@ namespace Core.DAL.EFTModel
         {
             get { return _BankAccountBalance052  ?? (_BankAccountBalance052 = CreateObjectSet<BankAccountBalance052>("BankAccountBalance052")); }
         }
-        private System.Data.Objects.ObjectSet<BankAccountBalance052> _BankAccountBalance052;
+        private System.Data.Entity.Core.Objects.ObjectSet<BankAccountBalance052> _BankAccountBalance052;
 
         public ObjectSet<Branch> Branches
         {
             get { return _Branches  ?? (_Branches = CreateObjectSet<Branch>("Branches")); }
         }
-        private System.Data.Objects.ObjectSet<Branch> _Branches;
+        private System.Data.Entity.Core.Objects.ObjectSet<Branch> _Branches;
 
         public ObjectSet<test> tests
         {
             get { return _tests  ?? (_tests = CreateObjectSet<test>("tests")); }
         }
-        private System.Data.Objects.ObjectSet<test> _tests;
+        private System.Data.Entity.Core.Objects.ObjectSet<test> _tests;
 
         public ObjectSet<BankAccountBalance> BankAccountBalances
         {
             get { return _BankAccountBalances  ?? (_BankAccountBalances = CreateObjectSet<BankAccountBalance>("BankAccountBalances")); }
         }
-        private System.Data.Objects.ObjectSet<BankAccountBalance> _BankAccountBalances;
+        private System.Data.Entity.Core.Objects.ObjectSet<BankAccountBalance> _BankAccountBalances;
 
         public ObjectSet<Bank> Banks
         {
             get { return _Banks  ?? (_Banks = CreateObjectSet<Bank>("Banks")); }
         }
-        private System.Data.Objects.ObjectSet<Bank> _Banks;
+        private System.Data.Entity.Core.Objects.ObjectSet<Bank> _Banks;
 
         public ObjectSet<OtherBranch> OtherBranches
         {
             get { return _OtherBranches  ?? (_OtherBranches = CreateObjectSet<OtherBranch>("OtherBranches")); }
         }
-        private System.Data.Objects.ObjectSet<OtherBranch> _OtherBranches;
+        private System.Data.Entity.Core.Objects.ObjectSet<OtherBranch> _OtherBranches;
 
         public ObjectSet<EdrIn> EdrIns
         {
             get { return _EdrIns  ?? (_EdrIns = CreateObjectSet<EdrIn>("EdrIns")); }
         }
-        private System.Data.Objects.ObjectSet<EdrIn> _EdrIns;
+        private System.Data.Entity.Core.Objects.ObjectSet<EdrIn> _EdrIns;
 
         public ObjectSet<EdrInReturn> EdrInReturns
         {
             get { return _EdrInReturns  ?? (_EdrInReturns = CreateObjectSet<EdrInReturn>("EdrInReturns")); }
         }
-        private System.Data.Objects.ObjectSet<EdrInReturn> _EdrInReturns;
+        private System.Data.Entity.Core.Objects.ObjectSet<EdrInReturn> _EdrInReturns;
 
         public ObjectSet<EdrBatchInReturn> EdrBatchInReturns
         {
             get { return _EdrBatchInReturns  ?? (_EdrBatchInReturns = CreateObjectSet<EdrBatchInReturn>("EdrBatchInReturns")); }
         }
-        private System.Data.Objects.ObjectSet<EdrBatchInReturn> _EdrBatchInReturns;
+        private System.Data.Entity.Core.Objects.ObjectSet<EdrBatchInReturn> _EdrBatchInReturns;
 
         public ObjectSet<EdrBatchIn> EdrBatchIns
         {
             get { return _EdrBatchIns  ?? (_EdrBatchIns = CreateObjectSet<EdrBatchIn>("EdrBatchIns")); }
         }
-        private System.Data.Objects.ObjectSet<EdrBatchIn> _EdrBatchIns;
+        private System.Data.Entity.Core.Objects.ObjectSet<EdrBatchIn> _EdrBatchIns;
 
         public ObjectSet<EdrReturnInView> EdrReturnInViews
         {
             get { return _EdrReturnInViews  ?? (_EdrReturnInViews = CreateObjectSet<EdrReturnInView>("EdrReturnInViews")); }
         }
-        private System.Data.Objects.ObjectSet<EdrReturnInView> _EdrReturnInViews;
+        private System.Data.Entity.Core.Objects.ObjectSet<EdrReturnInView> _EdrReturnInViews;
 
         public ObjectSet<EdrReturnOutView> EdrReturnOutViews
         {
             get { return _EdrReturnOutViews  ?? (_EdrReturnOutViews = CreateObjectSet<EdrReturnOutView>("EdrReturnOutViews")); }
         }
-        private System.Data.Objects.ObjectSet<EdrReturnOutView> _EdrReturnOutViews;
+        private System.Data.Entity.Core.Objects.ObjectSet<EdrReturnOutView> _EdrReturnOutViews;
 
         public ObjectSet<Account> Accounts
         {
             get { return _Accounts  ?? (_Accounts = CreateObjectSet<Account>("Accounts")); }
         }
-        private System.Data.Objects.ObjectSet<Account> _Accounts;
+        private System.Data.Entity.Core.Objects.ObjectSet<Account> _Accounts;
 
         public ObjectSet<Sm> Sms
         {
             get { return _Sms  ?? (_Sms = CreateObjectSet<Sm>("Sms")); }
         }
-        private System.Data.Objects.ObjectSet<Sm> _Sms;
+        private System.Data.Entity.Core.Objects.ObjectSet<Sm> _Sms;
 
         public ObjectSet<EdrBatchOut> EdrBatchOuts
         {
             get { return _EdrBatchOuts  ?? (_EdrBatchOuts = CreateObjectSet<EdrBatchOut>("EdrBatchOuts")); }
         }
-        private System.Data.Objects.ObjectSet<EdrBatchOut> _EdrBatchOuts;
+        private System.Data.Entity.Core.Objects.ObjectSet<EdrBatchOut> _EdrBatchOuts;
 
         public ObjectSet<EdrOut> EdrOuts
         {
             get { return _EdrOuts  ?? (_EdrOuts = CreateObjectSet<EdrOut>("EdrOuts")); }
         }
-        private System.Data.Objects.ObjectSet<EdrOut> _EdrOuts;
+        private System.Data.Entity.Core.Objects.ObjectSet<EdrOut> _EdrOuts;
 
         public ObjectSet<AccountNoCharge> AccountNoCharges
         {
             get { return _AccountNoCharges  ?? (_AccountNoCharges = CreateObjectSet<AccountNoCharge>("AccountNoCharges")); }
         }
-        private System.Data.Objects.ObjectSet<AccountNoCharge> _AccountNoCharges;
+        private System.Data.Entity.Core.Objects.ObjectSet<AccountNoCharge> _AccountNoCharges;
 
         public ObjectSet<UserLimit> UserLimits
         {
             get { return _UserLimits  ?? (_UserLimits = CreateObjectSet<UserLimit>("UserLimits")); }
         }
-        private System.Data.Objects.ObjectSet<UserLimit> _UserLimits;
+        private System.Data.Entity.Core.Objects.ObjectSet<UserLimit> _UserLimits;
 
         public ObjectSet<UserView> UserViews
         {
             get { return _UserViews  ?? (_UserViews = CreateObjectSet<UserView>("UserViews")); }
         }
-        private System.Data.Objects.ObjectSet<UserView> _UserViews;
+        private System.Data.Entity.Core.Objects.ObjectSet<UserView> _UserViews;
 
         public ObjectSet<UserEFT> UserEFTs
         {
             get { return _UserEFTs  ?? (_UserEFTs = CreateObjectSet<UserEFT>("UserEFTs")); }
         }
-        private System.Data.Objects.ObjectSet<UserEFT> _UserEFTs;
+        private System.Data.Entity.Core.Objects.ObjectSet<UserEFT> _UserEFTs;
 
         public ObjectSet<EdrOutExtraData> EdrOutExtraDatas
         {
             get { return _EdrOutExtraDatas  ?? (_EdrOutExtraDatas = CreateObjectSet<EdrOutExtraData>("EdrOutExtraDatas")); }
         }
-        private System.Data.Objects.ObjectSet<EdrOutExtraData> _EdrOutExtraDatas;
+        private System.Data.Entity.Core.Objects.ObjectSet<EdrOutExtraData> _EdrOutExtraDatas;
 
         public ObjectSet<RTGSMail> RTGSMails
         {
             get { return _RTGSMails  ?? (_RTGSMails = CreateObjectSet<RTGSMail>("RTGSMails")); }
         }
-        private System.Data.Objects.ObjectSet<RTGSMail> _RTGSMails;
+        private System.Data.Entity.Core.Objects.ObjectSet<RTGSMail> _RTGSMails;
 
         public ObjectSet<FileLog> FileLogs
         {
             get { return _FileLogs  ?? (_FileLogs = CreateObjectSet<FileLog>("FileLogs")); }
         }
-        private System.Data.Objects.ObjectSet<FileLog> _FileLogs;
+        private System.Data.Entity.Core.Objects.ObjectSet<FileLog> _FileLogs;
 
         #endregion
 

@@ -6,9 +6,9 @@ namespace Core.DAL.EFTModel
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BankAccountEntry")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BankAccountEntry")]
     [global::System.Serializable()]
-    public partial class BankAccountEntry : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class BankAccountEntry : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -51,7 +51,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 Id
         {
             get
@@ -64,7 +64,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -78,7 +78,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Status
         {
             get
@@ -89,7 +89,7 @@ namespace Core.DAL.EFTModel
             {
                 OnStatusChanging(value);
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }
@@ -102,7 +102,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean DrCr
         {
             get
@@ -113,7 +113,7 @@ namespace Core.DAL.EFTModel
             {
                 OnDrCrChanging(value);
                 ReportPropertyChanging("DrCr");
-                _DrCr = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DrCr");
+                _DrCr = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DrCr");
                 ReportPropertyChanged("DrCr");
                 OnDrCrChanged();
             }
@@ -126,7 +126,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal Amount
         {
             get
@@ -137,7 +137,7 @@ namespace Core.DAL.EFTModel
             {
                 OnAmountChanging(value);
                 ReportPropertyChanging("Amount");
-                _Amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Amount");
+                _Amount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Amount");
                 ReportPropertyChanged("Amount");
                 OnAmountChanged();
             }
@@ -150,7 +150,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime DateBalance
         {
             get
@@ -161,7 +161,7 @@ namespace Core.DAL.EFTModel
             {
                 OnDateBalanceChanging(value);
                 ReportPropertyChanging("DateBalance");
-                _DateBalance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DateBalance");
+                _DateBalance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DateBalance");
                 ReportPropertyChanged("DateBalance");
                 OnDateBalanceChanged();
             }
@@ -174,7 +174,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 BalanceId
         {
             get
@@ -185,7 +185,7 @@ namespace Core.DAL.EFTModel
             {
                 OnBalanceIdChanging(value);
                 ReportPropertyChanging("BalanceId");
-                _BalanceId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "BalanceId");
+                _BalanceId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "BalanceId");
                 ReportPropertyChanged("BalanceId");
                 OnBalanceIdChanged();
             }
@@ -198,7 +198,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String TxCode
         {
             get
@@ -209,7 +209,7 @@ namespace Core.DAL.EFTModel
             {
                 OnTxCodeChanging(value);
                 ReportPropertyChanging("TxCode");
-                _TxCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TxCode");
+                _TxCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TxCode");
                 ReportPropertyChanged("TxCode");
                 OnTxCodeChanged();
             }
@@ -222,7 +222,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String TxId
         {
             get
@@ -233,7 +233,7 @@ namespace Core.DAL.EFTModel
             {
                 OnTxIdChanging(value);
                 ReportPropertyChanging("TxId");
-                _TxId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TxId");
+                _TxId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TxId");
                 ReportPropertyChanged("TxId");
                 OnTxIdChanged();
             }
@@ -246,7 +246,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String EndToEndId
         {
             get
@@ -257,7 +257,7 @@ namespace Core.DAL.EFTModel
             {
                 OnEndToEndIdChanging(value);
                 ReportPropertyChanging("EndToEndId");
-                _EndToEndId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "EndToEndId");
+                _EndToEndId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "EndToEndId");
                 ReportPropertyChanged("EndToEndId");
                 OnEndToEndIdChanged();
             }
@@ -270,7 +270,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String InstrId
         {
             get
@@ -281,7 +281,7 @@ namespace Core.DAL.EFTModel
             {
                 OnInstrIdChanging(value);
                 ReportPropertyChanging("InstrId");
-                _InstrId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "InstrId");
+                _InstrId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "InstrId");
                 ReportPropertyChanged("InstrId");
                 OnInstrIdChanged();
             }
@@ -294,7 +294,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String AccSvcRef
         {
             get
@@ -305,7 +305,7 @@ namespace Core.DAL.EFTModel
             {
                 OnAccSvcRefChanging(value);
                 ReportPropertyChanging("AccSvcRef");
-                _AccSvcRef = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "AccSvcRef");
+                _AccSvcRef = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "AccSvcRef");
                 ReportPropertyChanged("AccSvcRef");
                 OnAccSvcRefChanged();
             }
@@ -321,7 +321,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountEntry_BankAccountBalance", "BankAccountBalance")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountEntry_BankAccountBalance", "BankAccountBalance")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -329,11 +329,11 @@ namespace Core.DAL.EFTModel
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Core.DAL.EFTModel.BankAccountBalance>("EFT_NewModel.FK_BankAccountEntry_BankAccountBalance", "BankAccountBalance").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Core.DAL.EFTModel.BankAccountBalance>("EFT_NewModel.FK_BankAccountEntry_BankAccountBalance", "BankAccountBalance").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Core.DAL.EFTModel.BankAccountBalance>("EFT_NewModel.FK_BankAccountEntry_BankAccountBalance", "BankAccountBalance").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Core.DAL.EFTModel.BankAccountBalance>("EFT_NewModel.FK_BankAccountEntry_BankAccountBalance", "BankAccountBalance").Value = value;
             }
         }
         /// <summary>
@@ -341,17 +341,17 @@ namespace Core.DAL.EFTModel
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Core.DAL.EFTModel.BankAccountBalance> BankAccountBalanceReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Core.DAL.EFTModel.BankAccountBalance> BankAccountBalanceReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Core.DAL.EFTModel.BankAccountBalance>("EFT_NewModel.FK_BankAccountEntry_BankAccountBalance", "BankAccountBalance");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Core.DAL.EFTModel.BankAccountBalance>("EFT_NewModel.FK_BankAccountEntry_BankAccountBalance", "BankAccountBalance");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Core.DAL.EFTModel.BankAccountBalance>("EFT_NewModel.FK_BankAccountEntry_BankAccountBalance", "BankAccountBalance", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Core.DAL.EFTModel.BankAccountBalance>("EFT_NewModel.FK_BankAccountEntry_BankAccountBalance", "BankAccountBalance", value);
                 }
             }
         }
@@ -371,9 +371,9 @@ namespace Core.DAL.EFTModel
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="Bank")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="Bank")]
     [global::System.Serializable()]
-    public partial class Bank : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Bank : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -406,7 +406,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String BankCode
         {
             get
@@ -419,7 +419,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnBankCodeChanging(value);
                     ReportPropertyChanging("BankCode");
-                    _BankCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BankCode");
+                    _BankCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BankCode");
                     ReportPropertyChanged("BankCode");
                     OnBankCodeChanged();
                 }
@@ -433,7 +433,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String BankName
         {
             get
@@ -444,7 +444,7 @@ namespace Core.DAL.EFTModel
             {
                 OnBankNameChanging(value);
                 ReportPropertyChanging("BankName");
-                _BankName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BankName");
+                _BankName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BankName");
                 ReportPropertyChanged("BankName");
                 OnBankNameChanged();
             }
@@ -457,7 +457,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 Rowstate
         {
             get
@@ -468,7 +468,7 @@ namespace Core.DAL.EFTModel
             {
                 OnRowstateChanging(value);
                 ReportPropertyChanging("Rowstate");
-                _Rowstate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Rowstate");
+                _Rowstate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Rowstate");
                 ReportPropertyChanged("Rowstate");
                 OnRowstateChanged();
             }
@@ -481,7 +481,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String DefaultRoutingNo
         {
             get
@@ -492,7 +492,7 @@ namespace Core.DAL.EFTModel
             {
                 OnDefaultRoutingNoChanging(value);
                 ReportPropertyChanging("DefaultRoutingNo");
-                _DefaultRoutingNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DefaultRoutingNo");
+                _DefaultRoutingNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DefaultRoutingNo");
                 ReportPropertyChanged("DefaultRoutingNo");
                 OnDefaultRoutingNoChanged();
             }
@@ -505,7 +505,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String ShortName
         {
             get
@@ -516,7 +516,7 @@ namespace Core.DAL.EFTModel
             {
                 OnShortNameChanging(value);
                 ReportPropertyChanging("ShortName");
-                _ShortName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ShortName");
+                _ShortName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ShortName");
                 ReportPropertyChanged("ShortName");
                 OnShortNameChanged();
             }
@@ -529,7 +529,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String SwiftCode
         {
             get
@@ -540,7 +540,7 @@ namespace Core.DAL.EFTModel
             {
                 OnSwiftCodeChanging(value);
                 ReportPropertyChanging("SwiftCode");
-                _SwiftCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "SwiftCode");
+                _SwiftCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "SwiftCode");
                 ReportPropertyChanged("SwiftCode");
                 OnSwiftCodeChanged();
             }
@@ -556,21 +556,21 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountOthers_Bank", "BankAccountOther")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountOthers_Bank", "BankAccountOther")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Core.DAL.EFTModel.BankAccountOther> BankAccountOthers
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Core.DAL.EFTModel.BankAccountOther> BankAccountOthers
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Core.DAL.EFTModel.BankAccountOther>("EFT_NewModel.FK_BankAccountOthers_Bank", "BankAccountOther");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Core.DAL.EFTModel.BankAccountOther>("EFT_NewModel.FK_BankAccountOthers_Bank", "BankAccountOther");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Core.DAL.EFTModel.BankAccountOther>("EFT_NewModel.FK_BankAccountOthers_Bank", "BankAccountOther", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Core.DAL.EFTModel.BankAccountOther>("EFT_NewModel.FK_BankAccountOthers_Bank", "BankAccountOther", value);
                 }
             }
         }
@@ -578,21 +578,21 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankMessage_Bank", "BankMessage")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankMessage_Bank", "BankMessage")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Core.DAL.EFTModel.BankMessage> BankMessages
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Core.DAL.EFTModel.BankMessage> BankMessages
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Core.DAL.EFTModel.BankMessage>("EFT_NewModel.FK_BankMessage_Bank", "BankMessage");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Core.DAL.EFTModel.BankMessage>("EFT_NewModel.FK_BankMessage_Bank", "BankMessage");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Core.DAL.EFTModel.BankMessage>("EFT_NewModel.FK_BankMessage_Bank", "BankMessage", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Core.DAL.EFTModel.BankMessage>("EFT_NewModel.FK_BankMessage_Bank", "BankMessage", value);
                 }
             }
         }
@@ -600,21 +600,21 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_branch_bank", "Branch")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_branch_bank", "Branch")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Core.DAL.EFTModel.Branch> Branches
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Core.DAL.EFTModel.Branch> Branches
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Core.DAL.EFTModel.Branch>("EFT_NewModel.FK_branch_bank", "Branch");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Core.DAL.EFTModel.Branch>("EFT_NewModel.FK_branch_bank", "Branch");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Core.DAL.EFTModel.Branch>("EFT_NewModel.FK_branch_bank", "Branch", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Core.DAL.EFTModel.Branch>("EFT_NewModel.FK_branch_bank", "Branch", value);
                 }
             }
         }
@@ -622,21 +622,21 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_OtherBranch_Bank", "OtherBranch")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_OtherBranch_Bank", "OtherBranch")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Core.DAL.EFTModel.OtherBranch> OtherBranches
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Core.DAL.EFTModel.OtherBranch> OtherBranches
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Core.DAL.EFTModel.OtherBranch>("EFT_NewModel.FK_OtherBranch_Bank", "OtherBranch");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Core.DAL.EFTModel.OtherBranch>("EFT_NewModel.FK_OtherBranch_Bank", "OtherBranch");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Core.DAL.EFTModel.OtherBranch>("EFT_NewModel.FK_OtherBranch_Bank", "OtherBranch", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Core.DAL.EFTModel.OtherBranch>("EFT_NewModel.FK_OtherBranch_Bank", "OtherBranch", value);
                 }
             }
         }
@@ -644,21 +644,21 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_EdrIn_Bank", "EdrIn")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_EdrIn_Bank", "EdrIn")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Core.DAL.EFTModel.EdrIn> EdrIns
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Core.DAL.EFTModel.EdrIn> EdrIns
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Core.DAL.EFTModel.EdrIn>("EFT_NewModel.FK_EdrIn_Bank", "EdrIn");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Core.DAL.EFTModel.EdrIn>("EFT_NewModel.FK_EdrIn_Bank", "EdrIn");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Core.DAL.EFTModel.EdrIn>("EFT_NewModel.FK_EdrIn_Bank", "EdrIn", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Core.DAL.EFTModel.EdrIn>("EFT_NewModel.FK_EdrIn_Bank", "EdrIn", value);
                 }
             }
         }

@@ -5,8 +5,8 @@ namespace Core.DAL.EFTModel
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="EdrBatchIn")]
-    public class EdrBatchIn : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="EdrBatchIn")]
+    public class EdrBatchIn : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -73,7 +73,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long EdrInId
         {
@@ -94,7 +94,7 @@ namespace Core.DAL.EFTModel
                     ReportPropertyChanging("EdrInId");
                     // SetValidValue for value types only checks the value and returns it
                     // unchanged. The property name is used in error messages.
-                    _EdrInId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EdrInId");
+                    _EdrInId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EdrInId");
                     ReportPropertyChanged("EdrInId");
                 }
             }
@@ -104,7 +104,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Status
         {
@@ -119,7 +119,7 @@ namespace Core.DAL.EFTModel
                 if (_Status != value)
                 {
                     ReportPropertyChanging("Status");
-                    _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Status");
+                    _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Status");
                     ReportPropertyChanged("Status");
                 }
             }
@@ -129,7 +129,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime SettlementDate
         {
@@ -144,7 +144,7 @@ namespace Core.DAL.EFTModel
                 if (_SettlementDate != value)
                 {
                     ReportPropertyChanging("SettlementDate");
-                    _SettlementDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SettlementDate");
+                    _SettlementDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SettlementDate");
                     ReportPropertyChanged("SettlementDate");
                 }
             }
@@ -154,7 +154,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MessageId
         {
@@ -172,7 +172,7 @@ namespace Core.DAL.EFTModel
                     // The false argument marks the column as non-nullable. A null value throws a
                     // constraint error instead of being stored, so an empty string is the only way
                     // to leave the field blank.
-                    _MessageId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "MessageId");
+                    _MessageId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "MessageId");
                     ReportPropertyChanged("MessageId");
                 }
             }
@@ -182,7 +182,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string TransactionId
         {
@@ -195,7 +195,7 @@ namespace Core.DAL.EFTModel
                 if (_TransactionId != value)
                 {
                     ReportPropertyChanging("TransactionId");
-                    _TransactionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TransactionId");
+                    _TransactionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TransactionId");
                     ReportPropertyChanged("TransactionId");
                 }
             }
@@ -205,7 +205,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EndToEndId
         {
@@ -218,7 +218,7 @@ namespace Core.DAL.EFTModel
                 if (_EndToEndId != value)
                 {
                     ReportPropertyChanging("EndToEndId");
-                    _EndToEndId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "EndToEndId");
+                    _EndToEndId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "EndToEndId");
                     ReportPropertyChanged("EndToEndId");
                 }
             }
@@ -228,7 +228,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string InstructionId
         {
@@ -241,7 +241,7 @@ namespace Core.DAL.EFTModel
                 if (_InstructionId != value)
                 {
                     ReportPropertyChanging("InstructionId");
-                    _InstructionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "InstructionId");
+                    _InstructionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "InstructionId");
                     ReportPropertyChanged("InstructionId");
                 }
             }
@@ -251,7 +251,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Amount
         {
@@ -267,7 +267,7 @@ namespace Core.DAL.EFTModel
                 if (_Amount != value)
                 {
                     ReportPropertyChanging("Amount");
-                    _Amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Amount");
+                    _Amount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Amount");
                     ReportPropertyChanged("Amount");
                 }
             }
@@ -277,7 +277,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Currency
         {
@@ -290,7 +290,7 @@ namespace Core.DAL.EFTModel
                 if (_Currency != value)
                 {
                     ReportPropertyChanging("Currency");
-                    _Currency = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Currency");
+                    _Currency = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Currency");
                     ReportPropertyChanged("Currency");
                 }
             }
@@ -300,7 +300,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SenderAccount
         {
@@ -315,7 +315,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("SenderAccount");
                 // The true argument allows null, so these columns can be cleared by assigning
                 // null.
-                _SenderAccount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "SenderAccount");
+                _SenderAccount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "SenderAccount");
                 ReportPropertyChanged("SenderAccount");
             }
         }
@@ -324,7 +324,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SenderName
         {
@@ -335,7 +335,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("SenderName");
-                _SenderName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "SenderName");
+                _SenderName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "SenderName");
                 ReportPropertyChanged("SenderName");
             }
         }
@@ -344,7 +344,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ReceiverAccount
         {
@@ -355,7 +355,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("ReceiverAccount");
-                _ReceiverAccount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ReceiverAccount");
+                _ReceiverAccount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ReceiverAccount");
                 ReportPropertyChanged("ReceiverAccount");
             }
         }
@@ -364,7 +364,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ReceiverName
         {
@@ -375,7 +375,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("ReceiverName");
-                _ReceiverName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ReceiverName");
+                _ReceiverName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ReceiverName");
                 ReportPropertyChanged("ReceiverName");
             }
         }
@@ -384,7 +384,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CreationDate
         {
@@ -397,7 +397,7 @@ namespace Core.DAL.EFTModel
                 if (_CreationDate != value)
                 {
                     ReportPropertyChanging("CreationDate");
-                    _CreationDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CreationDate");
+                    _CreationDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CreationDate");
                     ReportPropertyChanged("CreationDate");
                 }
             }
@@ -407,7 +407,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ItemType
         {
@@ -420,7 +420,7 @@ namespace Core.DAL.EFTModel
                 if (_ItemType != value)
                 {
                     ReportPropertyChanging("ItemType");
-                    _ItemType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ItemType");
+                    _ItemType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ItemType");
                     ReportPropertyChanged("ItemType");
                 }
             }
@@ -430,7 +430,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FilenameItem
         {
@@ -441,7 +441,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("FilenameItem");
-                _FilenameItem = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FilenameItem");
+                _FilenameItem = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FilenameItem");
                 ReportPropertyChanged("FilenameItem");
             }
         }
@@ -450,7 +450,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FileNameCrConf
         {
@@ -461,7 +461,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("FileNameCrConf");
-                _FileNameCrConf = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FileNameCrConf");
+                _FileNameCrConf = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FileNameCrConf");
                 ReportPropertyChanged("FileNameCrConf");
             }
         }
@@ -470,7 +470,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int AdviceNo
         {
@@ -483,7 +483,7 @@ namespace Core.DAL.EFTModel
                 if (_AdviceNo != value)
                 {
                     ReportPropertyChanging("AdviceNo");
-                    _AdviceNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AdviceNo");
+                    _AdviceNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AdviceNo");
                     ReportPropertyChanged("AdviceNo");
                 }
             }
@@ -493,7 +493,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ServiceLevel
         {
@@ -504,7 +504,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("ServiceLevel");
-                _ServiceLevel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ServiceLevel");
+                _ServiceLevel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ServiceLevel");
                 ReportPropertyChanged("ServiceLevel");
             }
         }
@@ -513,7 +513,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int LocalInstrument
         {
@@ -526,7 +526,7 @@ namespace Core.DAL.EFTModel
                 if (_LocalInstrument != value)
                 {
                     ReportPropertyChanging("LocalInstrument");
-                    _LocalInstrument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "LocalInstrument");
+                    _LocalInstrument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "LocalInstrument");
                     ReportPropertyChanged("LocalInstrument");
                 }
             }
@@ -536,7 +536,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CategoryPurpose
         {
@@ -551,7 +551,7 @@ namespace Core.DAL.EFTModel
                     ReportPropertyChanging("CategoryPurpose");
                     // CategoryPurpose is a required string key member. Null is rejected, as for
                     // the other required string columns.
-                    _CategoryPurpose = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CategoryPurpose");
+                    _CategoryPurpose = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CategoryPurpose");
                     ReportPropertyChanged("CategoryPurpose");
                 }
             }
@@ -561,7 +561,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long BranchId
         {
@@ -574,7 +574,7 @@ namespace Core.DAL.EFTModel
                 if (_BranchId != value)
                 {
                     ReportPropertyChanging("BranchId");
-                    _BranchId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "BranchId");
+                    _BranchId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "BranchId");
                     ReportPropertyChanged("BranchId");
                 }
             }
@@ -584,7 +584,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string BankCode
         {
@@ -597,7 +597,7 @@ namespace Core.DAL.EFTModel
                 if (_BankCode != value)
                 {
                     ReportPropertyChanging("BankCode");
-                    _BankCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BankCode");
+                    _BankCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BankCode");
                     ReportPropertyChanged("BankCode");
                 }
             }
@@ -607,7 +607,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RoutingNumber
         {
@@ -620,7 +620,7 @@ namespace Core.DAL.EFTModel
                 if (_RoutingNumber != value)
                 {
                     ReportPropertyChanging("RoutingNumber");
-                    _RoutingNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RoutingNumber");
+                    _RoutingNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RoutingNumber");
                     ReportPropertyChanged("RoutingNumber");
                 }
             }
@@ -630,7 +630,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string BranchName
         {
@@ -643,7 +643,7 @@ namespace Core.DAL.EFTModel
                 if (_BranchName != value)
                 {
                     ReportPropertyChanging("BranchName");
-                    _BranchName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BranchName");
+                    _BranchName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BranchName");
                     ReportPropertyChanged("BranchName");
                 }
             }
@@ -653,7 +653,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PrivateBranchCode
         {
@@ -666,7 +666,7 @@ namespace Core.DAL.EFTModel
                 if (_PrivateBranchCode != value)
                 {
                     ReportPropertyChanging("PrivateBranchCode");
-                    _PrivateBranchCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PrivateBranchCode");
+                    _PrivateBranchCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PrivateBranchCode");
                     ReportPropertyChanged("PrivateBranchCode");
                 }
             }
@@ -676,7 +676,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string BranchShortName
         {
@@ -687,7 +687,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("BranchShortName");
-                _BranchShortName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "BranchShortName");
+                _BranchShortName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "BranchShortName");
                 ReportPropertyChanged("BranchShortName");
             }
         }
@@ -696,7 +696,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string OtherBankCode
         {
@@ -709,7 +709,7 @@ namespace Core.DAL.EFTModel
                 if (_OtherBankCode != value)
                 {
                     ReportPropertyChanging("OtherBankCode");
-                    _OtherBankCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "OtherBankCode");
+                    _OtherBankCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "OtherBankCode");
                     ReportPropertyChanged("OtherBankCode");
                 }
             }
@@ -719,7 +719,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string OtherSwiftCode
         {
@@ -732,7 +732,7 @@ namespace Core.DAL.EFTModel
                 if (_OtherSwiftCode != value)
                 {
                     ReportPropertyChanging("OtherSwiftCode");
-                    _OtherSwiftCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "OtherSwiftCode");
+                    _OtherSwiftCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "OtherSwiftCode");
                     ReportPropertyChanged("OtherSwiftCode");
                 }
             }
@@ -742,7 +742,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string OtherBankName
         {
@@ -755,7 +755,7 @@ namespace Core.DAL.EFTModel
                 if (_OtherBankName != value)
                 {
                     ReportPropertyChanging("OtherBankName");
-                    _OtherBankName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "OtherBankName");
+                    _OtherBankName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "OtherBankName");
                     ReportPropertyChanged("OtherBankName");
                 }
             }
@@ -765,7 +765,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string BbMessage
         {
@@ -776,7 +776,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("BbMessage");
-                _BbMessage = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "BbMessage");
+                _BbMessage = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "BbMessage");
                 ReportPropertyChanged("BbMessage");
             }
         }
@@ -785,7 +785,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Purpose
         {
@@ -796,7 +796,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("Purpose");
-                _Purpose = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Purpose");
+                _Purpose = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Purpose");
                 ReportPropertyChanged("Purpose");
             }
         }
@@ -805,7 +805,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CbsTxId
         {
@@ -816,7 +816,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("CbsTxId");
-                _CbsTxId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CbsTxId");
+                _CbsTxId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CbsTxId");
                 ReportPropertyChanged("CbsTxId");
             }
         }

@@ -1,9 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using Core.Utilities;
-using Core.Properties;
 
 
 namespace Core.DAL.EFTModel

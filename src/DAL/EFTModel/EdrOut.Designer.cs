@@ -1,8 +1,8 @@
 namespace Core.DAL.EFTModel {
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
@@ -676,7 +676,7 @@ namespace Core.DAL.EFTModel {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_EdrOut_Branch", "Branch")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_EdrOut_Branch", "Branch")]
         public Branch Branch {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Branch>("EFT_NewModel.FK_EdrOut_Branch", "Branch").Value;
@@ -707,7 +707,7 @@ namespace Core.DAL.EFTModel {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_EdrOutReturn_EdrOut", "EdrOutReturn")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_EdrOutReturn_EdrOut", "EdrOutReturn")]
         public EdrOutReturn EdrOutReturn {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EdrOutReturn>("EFT_NewModel.FK_EdrOutReturn_EdrOut", "EdrOutReturn").Value;
@@ -738,7 +738,7 @@ namespace Core.DAL.EFTModel {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_EdrOutReturn_EdrOut1", "EdrOutReturn")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_EdrOutReturn_EdrOut1", "EdrOutReturn")]
         public EntityCollection<EdrOutReturn> EdrOutReturns {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EdrOutReturn>("EFT_NewModel.FK_EdrOutReturn_EdrOut1", "EdrOutReturn");
@@ -756,7 +756,7 @@ namespace Core.DAL.EFTModel {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_EdrOutExtraData_EdrOut", "EdrOutExtraData")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_EdrOutExtraData_EdrOut", "EdrOutExtraData")]
         public EdrOutExtraData EdrOutExtraData {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EdrOutExtraData>("EFT_NewModel.FK_EdrOutExtraData_EdrOut", "EdrOutExtraData").Value;

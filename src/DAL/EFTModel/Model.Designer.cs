@@ -5,10 +5,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BankAccountBalance052")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BankAccountBalance052")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class BankAccountBalance052 : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class BankAccountBalance052 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -52,7 +52,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long Id
         {
@@ -66,7 +66,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -79,7 +79,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int AccId
         {
@@ -91,7 +91,7 @@ namespace Core.DAL.EFTModel
             {
                 OnAccIdChanging(value);
                 ReportPropertyChanging("AccId");
-                _AccId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AccId");
+                _AccId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AccId");
                 ReportPropertyChanged("AccId");
                 OnAccIdChanged();
             }
@@ -103,7 +103,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long SeqNum
         {
@@ -115,7 +115,7 @@ namespace Core.DAL.EFTModel
             {
                 OnSeqNumChanging(value);
                 ReportPropertyChanging("SeqNum");
-                _SeqNum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SeqNum");
+                _SeqNum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SeqNum");
                 ReportPropertyChanged("SeqNum");
                 OnSeqNumChanged();
             }
@@ -127,7 +127,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> AmountCLAV
         {
@@ -139,7 +139,7 @@ namespace Core.DAL.EFTModel
             {
                 OnAmountCLAVChanging(value);
                 ReportPropertyChanging("AmountCLAV");
-                _AmountCLAV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountCLAV");
+                _AmountCLAV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountCLAV");
                 ReportPropertyChanged("AmountCLAV");
                 OnAmountCLAVChanged();
             }
@@ -151,7 +151,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool TypeCLAV
         {
@@ -163,7 +163,7 @@ namespace Core.DAL.EFTModel
             {
                 OnTypeCLAVChanging(value);
                 ReportPropertyChanging("TypeCLAV");
-                _TypeCLAV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeCLAV");
+                _TypeCLAV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeCLAV");
                 ReportPropertyChanged("TypeCLAV");
                 OnTypeCLAVChanged();
             }
@@ -175,7 +175,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> AmountCLBD
         {
@@ -187,7 +187,7 @@ namespace Core.DAL.EFTModel
             {
                 OnAmountCLBDChanging(value);
                 ReportPropertyChanging("AmountCLBD");
-                _AmountCLBD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountCLBD");
+                _AmountCLBD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountCLBD");
                 ReportPropertyChanged("AmountCLBD");
                 OnAmountCLBDChanged();
             }
@@ -199,7 +199,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool TypeCLBD
         {
@@ -211,7 +211,7 @@ namespace Core.DAL.EFTModel
             {
                 OnTypeCLBDChanging(value);
                 ReportPropertyChanging("TypeCLBD");
-                _TypeCLBD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeCLBD");
+                _TypeCLBD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeCLBD");
                 ReportPropertyChanged("TypeCLBD");
                 OnTypeCLBDChanged();
             }
@@ -223,7 +223,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> AmountPRCD
         {
@@ -235,7 +235,7 @@ namespace Core.DAL.EFTModel
             {
                 OnAmountPRCDChanging(value);
                 ReportPropertyChanging("AmountPRCD");
-                _AmountPRCD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountPRCD");
+                _AmountPRCD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountPRCD");
                 ReportPropertyChanged("AmountPRCD");
                 OnAmountPRCDChanged();
             }
@@ -247,7 +247,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool TypePRCD
         {
@@ -259,7 +259,7 @@ namespace Core.DAL.EFTModel
             {
                 OnTypePRCDChanging(value);
                 ReportPropertyChanging("TypePRCD");
-                _TypePRCD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypePRCD");
+                _TypePRCD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypePRCD");
                 ReportPropertyChanged("TypePRCD");
                 OnTypePRCDChanged();
             }
@@ -271,7 +271,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> AmountRESV
         {
@@ -283,7 +283,7 @@ namespace Core.DAL.EFTModel
             {
                 OnAmountRESVChanging(value);
                 ReportPropertyChanging("AmountRESV");
-                _AmountRESV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountRESV");
+                _AmountRESV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountRESV");
                 ReportPropertyChanged("AmountRESV");
                 OnAmountRESVChanged();
             }
@@ -295,7 +295,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool TypeRESV
         {
@@ -307,7 +307,7 @@ namespace Core.DAL.EFTModel
             {
                 OnTypeRESVChanging(value);
                 ReportPropertyChanging("TypeRESV");
-                _TypeRESV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeRESV");
+                _TypeRESV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeRESV");
                 ReportPropertyChanged("TypeRESV");
                 OnTypeRESVChanged();
             }
@@ -319,7 +319,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> AmountOPBD
         {
@@ -331,7 +331,7 @@ namespace Core.DAL.EFTModel
             {
                 OnAmountOPBDChanging(value);
                 ReportPropertyChanging("AmountOPBD");
-                _AmountOPBD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountOPBD");
+                _AmountOPBD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountOPBD");
                 ReportPropertyChanged("AmountOPBD");
                 OnAmountOPBDChanged();
             }
@@ -343,7 +343,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool TypeOPBD
         {
@@ -355,7 +355,7 @@ namespace Core.DAL.EFTModel
             {
                 OnTypeOPBDChanging(value);
                 ReportPropertyChanging("TypeOPBD");
-                _TypeOPBD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeOPBD");
+                _TypeOPBD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeOPBD");
                 ReportPropertyChanged("TypeOPBD");
                 OnTypeOPBDChanged();
             }
@@ -367,7 +367,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> AmountFWAV
         {
@@ -379,7 +379,7 @@ namespace Core.DAL.EFTModel
             {
                 OnAmountFWAVChanging(value);
                 ReportPropertyChanging("AmountFWAV");
-                _AmountFWAV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountFWAV");
+                _AmountFWAV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AmountFWAV");
                 ReportPropertyChanged("AmountFWAV");
                 OnAmountFWAVChanged();
             }
@@ -391,7 +391,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool TypeFWAV
         {
@@ -403,7 +403,7 @@ namespace Core.DAL.EFTModel
             {
                 OnTypeFWAVChanging(value);
                 ReportPropertyChanging("TypeFWAV");
-                _TypeFWAV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeFWAV");
+                _TypeFWAV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TypeFWAV");
                 ReportPropertyChanged("TypeFWAV");
                 OnTypeFWAVChanged();
             }
@@ -415,7 +415,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DateBalance
         {
@@ -427,7 +427,7 @@ namespace Core.DAL.EFTModel
             {
                 OnDateBalanceChanging(value);
                 ReportPropertyChanging("DateBalance");
-                _DateBalance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DateBalance");
+                _DateBalance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DateBalance");
                 ReportPropertyChanged("DateBalance");
                 OnDateBalanceChanged();
             }
@@ -439,7 +439,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CreationTime
         {
@@ -451,7 +451,7 @@ namespace Core.DAL.EFTModel
             {
                 OnCreationTimeChanging(value);
                 ReportPropertyChanging("CreationTime");
-                _CreationTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CreationTime");
+                _CreationTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CreationTime");
                 ReportPropertyChanged("CreationTime");
                 OnCreationTimeChanged();
             }
@@ -463,7 +463,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int CrCount
         {
@@ -475,7 +475,7 @@ namespace Core.DAL.EFTModel
             {
                 OnCrCountChanging(value);
                 ReportPropertyChanging("CrCount");
-                _CrCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CrCount");
+                _CrCount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CrCount");
                 ReportPropertyChanged("CrCount");
                 OnCrCountChanged();
             }
@@ -487,7 +487,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> CrAmount
         {
@@ -499,7 +499,7 @@ namespace Core.DAL.EFTModel
             {
                 OnCrAmountChanging(value);
                 ReportPropertyChanging("CrAmount");
-                _CrAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CrAmount");
+                _CrAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CrAmount");
                 ReportPropertyChanged("CrAmount");
                 OnCrAmountChanged();
             }
@@ -511,7 +511,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int DrCount
         {
@@ -523,7 +523,7 @@ namespace Core.DAL.EFTModel
             {
                 OnDrCountChanging(value);
                 ReportPropertyChanging("DrCount");
-                _DrCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DrCount");
+                _DrCount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DrCount");
                 ReportPropertyChanged("DrCount");
                 OnDrCountChanged();
             }
@@ -535,7 +535,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> DrAmount
         {
@@ -547,7 +547,7 @@ namespace Core.DAL.EFTModel
             {
                 OnDrAmountChanging(value);
                 ReportPropertyChanging("DrAmount");
-                _DrAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DrAmount");
+                _DrAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DrAmount");
                 ReportPropertyChanged("DrAmount");
                 OnDrAmountChanged();
             }
@@ -563,7 +563,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountBalance052_BankAccount", "BankAccount")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountBalance052_BankAccount", "BankAccount")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -571,11 +571,11 @@ namespace Core.DAL.EFTModel
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BankAccount>("EFT_NewModel.FK_BankAccountBalance052_BankAccount", "BankAccount").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BankAccount>("EFT_NewModel.FK_BankAccountBalance052_BankAccount", "BankAccount").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BankAccount>("EFT_NewModel.FK_BankAccountBalance052_BankAccount", "BankAccount").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BankAccount>("EFT_NewModel.FK_BankAccountBalance052_BankAccount", "BankAccount").Value = value;
             }
         }
         /// <summary>
@@ -583,17 +583,17 @@ namespace Core.DAL.EFTModel
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<BankAccount> BankAccountReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<BankAccount> BankAccountReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BankAccount>("EFT_NewModel.FK_BankAccountBalance052_BankAccount", "BankAccount");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BankAccount>("EFT_NewModel.FK_BankAccountBalance052_BankAccount", "BankAccount");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BankAccount>("EFT_NewModel.FK_BankAccountBalance052_BankAccount", "BankAccount", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BankAccount>("EFT_NewModel.FK_BankAccountBalance052_BankAccount", "BankAccount", value);
                 }
             }
         }
@@ -604,10 +604,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BankAccountOther")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BankAccountOther")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class BankAccountOther : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class BankAccountOther : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -637,7 +637,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id
         {
@@ -651,7 +651,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -664,7 +664,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Number
         {
@@ -676,7 +676,7 @@ namespace Core.DAL.EFTModel
             {
                 OnNumberChanging(value);
                 ReportPropertyChanging("Number");
-                _Number = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Number");
+                _Number = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Number");
                 ReportPropertyChanged("Number");
                 OnNumberChanged();
             }
@@ -688,7 +688,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Currency
         {
@@ -700,7 +700,7 @@ namespace Core.DAL.EFTModel
             {
                 OnCurrencyChanging(value);
                 ReportPropertyChanging("Currency");
-                _Currency = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Currency");
+                _Currency = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Currency");
                 ReportPropertyChanged("Currency");
                 OnCurrencyChanged();
             }
@@ -712,7 +712,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public short AcType
         {
@@ -724,7 +724,7 @@ namespace Core.DAL.EFTModel
             {
                 OnAcTypeChanging(value);
                 ReportPropertyChanging("AcType");
-                _AcType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AcType");
+                _AcType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AcType");
                 ReportPropertyChanged("AcType");
                 OnAcTypeChanged();
             }
@@ -736,7 +736,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastUpdate
         {
@@ -748,7 +748,7 @@ namespace Core.DAL.EFTModel
             {
                 OnLastUpdateChanging(value);
                 ReportPropertyChanging("LastUpdate");
-                _LastUpdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "LastUpdate");
+                _LastUpdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "LastUpdate");
                 ReportPropertyChanged("LastUpdate");
                 OnLastUpdateChanged();
             }
@@ -760,7 +760,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string BankCode
         {
@@ -772,7 +772,7 @@ namespace Core.DAL.EFTModel
             {
                 OnBankCodeChanging(value);
                 ReportPropertyChanging("BankCode");
-                _BankCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BankCode");
+                _BankCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BankCode");
                 ReportPropertyChanged("BankCode");
                 OnBankCodeChanged();
             }
@@ -788,7 +788,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountOthers_Bank", "Bank")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankAccountOthers_Bank", "Bank")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -796,11 +796,11 @@ namespace Core.DAL.EFTModel
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_BankAccountOthers_Bank", "Bank").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_BankAccountOthers_Bank", "Bank").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_BankAccountOthers_Bank", "Bank").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_BankAccountOthers_Bank", "Bank").Value = value;
             }
         }
         /// <summary>
@@ -808,17 +808,17 @@ namespace Core.DAL.EFTModel
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Bank> BankReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Bank> BankReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_BankAccountOthers_Bank", "Bank");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_BankAccountOthers_Bank", "Bank");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Bank>("EFT_NewModel.FK_BankAccountOthers_Bank", "Bank", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Bank>("EFT_NewModel.FK_BankAccountOthers_Bank", "Bank", value);
                 }
             }
         }
@@ -829,10 +829,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BankMessage")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BankMessage")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class BankMessage : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class BankMessage : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -862,7 +862,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long Id
         {
@@ -876,7 +876,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -889,7 +889,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Message
         {
@@ -901,7 +901,7 @@ namespace Core.DAL.EFTModel
             {
                 OnMessageChanging(value);
                 ReportPropertyChanging("Message");
-                _Message = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Message");
+                _Message = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Message");
                 ReportPropertyChanged("Message");
                 OnMessageChanged();
             }
@@ -913,7 +913,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string OtherBankCode
         {
@@ -925,7 +925,7 @@ namespace Core.DAL.EFTModel
             {
                 OnOtherBankCodeChanging(value);
                 ReportPropertyChanging("OtherBankCode");
-                _OtherBankCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "OtherBankCode");
+                _OtherBankCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "OtherBankCode");
                 ReportPropertyChanged("OtherBankCode");
                 OnOtherBankCodeChanged();
             }
@@ -937,7 +937,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CreationTime
         {
@@ -949,7 +949,7 @@ namespace Core.DAL.EFTModel
             {
                 OnCreationTimeChanging(value);
                 ReportPropertyChanging("CreationTime");
-                _CreationTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CreationTime");
+                _CreationTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CreationTime");
                 ReportPropertyChanged("CreationTime");
                 OnCreationTimeChanged();
             }
@@ -961,7 +961,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RefNo
         {
@@ -973,7 +973,7 @@ namespace Core.DAL.EFTModel
             {
                 OnRefNoChanging(value);
                 ReportPropertyChanging("RefNo");
-                _RefNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RefNo");
+                _RefNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RefNo");
                 ReportPropertyChanged("RefNo");
                 OnRefNoChanged();
             }
@@ -985,7 +985,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsIncoming
         {
@@ -997,7 +997,7 @@ namespace Core.DAL.EFTModel
             {
                 OnIsIncomingChanging(value);
                 ReportPropertyChanging("IsIncoming");
-                _IsIncoming = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsIncoming");
+                _IsIncoming = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsIncoming");
                 ReportPropertyChanged("IsIncoming");
                 OnIsIncomingChanged();
             }
@@ -1013,7 +1013,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankMessage_Bank", "Bank")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_BankMessage_Bank", "Bank")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1021,11 +1021,11 @@ namespace Core.DAL.EFTModel
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_BankMessage_Bank", "Bank").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_BankMessage_Bank", "Bank").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_BankMessage_Bank", "Bank").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_BankMessage_Bank", "Bank").Value = value;
             }
         }
         /// <summary>
@@ -1033,17 +1033,17 @@ namespace Core.DAL.EFTModel
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Bank> BankReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Bank> BankReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_BankMessage_Bank", "Bank");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Bank>("EFT_NewModel.FK_BankMessage_Bank", "Bank");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Bank>("EFT_NewModel.FK_BankMessage_Bank", "Bank", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Bank>("EFT_NewModel.FK_BankMessage_Bank", "Bank", value);
                 }
             }
         }
@@ -1054,10 +1054,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BankMessageView")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="BankMessageView")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class BankMessageView : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class BankMessageView : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1093,7 +1093,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long Id
         {
@@ -1107,7 +1107,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -1120,7 +1120,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Message
         {
@@ -1134,7 +1134,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnMessageChanging(value);
                     ReportPropertyChanging("Message");
-                    _Message = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Message");
+                    _Message = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Message");
                     ReportPropertyChanged("Message");
                     OnMessageChanged();
                 }
@@ -1147,7 +1147,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string OtherBankCode
         {
@@ -1161,7 +1161,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnOtherBankCodeChanging(value);
                     ReportPropertyChanging("OtherBankCode");
-                    _OtherBankCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "OtherBankCode");
+                    _OtherBankCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "OtherBankCode");
                     ReportPropertyChanged("OtherBankCode");
                     OnOtherBankCodeChanged();
                 }
@@ -1174,7 +1174,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CreationTime
         {
@@ -1188,7 +1188,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnCreationTimeChanging(value);
                     ReportPropertyChanging("CreationTime");
-                    _CreationTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CreationTime");
+                    _CreationTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CreationTime");
                     ReportPropertyChanged("CreationTime");
                     OnCreationTimeChanged();
                 }
@@ -1201,7 +1201,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RefNo
         {
@@ -1215,7 +1215,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnRefNoChanging(value);
                     ReportPropertyChanging("RefNo");
-                    _RefNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RefNo");
+                    _RefNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RefNo");
                     ReportPropertyChanged("RefNo");
                     OnRefNoChanged();
                 }
@@ -1228,7 +1228,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsIncoming
         {
@@ -1242,7 +1242,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnIsIncomingChanging(value);
                     ReportPropertyChanging("IsIncoming");
-                    _IsIncoming = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsIncoming");
+                    _IsIncoming = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsIncoming");
                     ReportPropertyChanged("IsIncoming");
                     OnIsIncomingChanged();
                 }
@@ -1255,7 +1255,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string BankName
         {
@@ -1269,7 +1269,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnBankNameChanging(value);
                     ReportPropertyChanging("BankName");
-                    _BankName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BankName");
+                    _BankName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BankName");
                     ReportPropertyChanged("BankName");
                     OnBankNameChanged();
                 }
@@ -1282,7 +1282,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ShortName
         {
@@ -1296,7 +1296,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnShortNameChanging(value);
                     ReportPropertyChanging("ShortName");
-                    _ShortName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ShortName");
+                    _ShortName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ShortName");
                     ReportPropertyChanged("ShortName");
                     OnShortNameChanged();
                 }
@@ -1309,7 +1309,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SwiftCode
         {
@@ -1321,7 +1321,7 @@ namespace Core.DAL.EFTModel
             {
                 OnSwiftCodeChanging(value);
                 ReportPropertyChanging("SwiftCode");
-                _SwiftCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "SwiftCode");
+                _SwiftCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "SwiftCode");
                 ReportPropertyChanged("SwiftCode");
                 OnSwiftCodeChanged();
             }

@@ -5,10 +5,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="TransactionCode")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="TransactionCode")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class TransactionCode : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class TransactionCode : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         #region TransactionCode
@@ -54,7 +54,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Code
         {
@@ -71,7 +71,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnCodeChanging(value);
                     ReportPropertyChanging("Code");
-                    _Code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Code");
+                    _Code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Code");
                     ReportPropertyChanged("Code");
                     OnCodeChanged();
                 }
@@ -84,7 +84,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -96,7 +96,7 @@ namespace Core.DAL.EFTModel
             {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -108,7 +108,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsReturn
         {
@@ -122,7 +122,7 @@ namespace Core.DAL.EFTModel
                 // column as modified.
                 OnIsReturnChanging(value);
                 ReportPropertyChanging("IsReturn");
-                _IsReturn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsReturn");
+                _IsReturn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsReturn");
                 ReportPropertyChanged("IsReturn");
                 OnIsReturnChanged();
             }
@@ -134,7 +134,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsActive
         {
@@ -146,7 +146,7 @@ namespace Core.DAL.EFTModel
             {
                 OnIsActiveChanging(value);
                 ReportPropertyChanging("IsActive");
-                _IsActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsActive");
+                _IsActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsActive");
                 ReportPropertyChanged("IsActive");
                 OnIsActiveChanged();
             }
@@ -158,7 +158,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsCIE
         {
@@ -172,7 +172,7 @@ namespace Core.DAL.EFTModel
                 // bools. Nothing here enforces that only one of them is set.
                 OnIsCIEChanging(value);
                 ReportPropertyChanging("IsCIE");
-                _IsCIE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsCIE");
+                _IsCIE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsCIE");
                 ReportPropertyChanged("IsCIE");
                 OnIsCIEChanged();
             }
@@ -184,7 +184,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsPPD
         {
@@ -196,7 +196,7 @@ namespace Core.DAL.EFTModel
             {
                 OnIsPPDChanging(value);
                 ReportPropertyChanging("IsPPD");
-                _IsPPD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsPPD");
+                _IsPPD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsPPD");
                 ReportPropertyChanged("IsPPD");
                 OnIsPPDChanged();
             }
@@ -208,7 +208,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsCCD
         {
@@ -220,7 +220,7 @@ namespace Core.DAL.EFTModel
             {
                 OnIsCCDChanging(value);
                 ReportPropertyChanging("IsCCD");
-                _IsCCD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsCCD");
+                _IsCCD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsCCD");
                 ReportPropertyChanged("IsCCD");
                 OnIsCCDChanged();
             }
@@ -232,7 +232,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsCTX
         {
@@ -244,7 +244,7 @@ namespace Core.DAL.EFTModel
             {
                 OnIsCTXChanging(value);
                 ReportPropertyChanging("IsCTX");
-                _IsCTX = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsCTX");
+                _IsCTX = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsCTX");
                 ReportPropertyChanged("IsCTX");
                 OnIsCTXChanged();
             }
@@ -256,7 +256,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsADV
         {
@@ -268,7 +268,7 @@ namespace Core.DAL.EFTModel
             {
                 OnIsADVChanging(value);
                 ReportPropertyChanging("IsADV");
-                _IsADV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsADV");
+                _IsADV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsADV");
                 ReportPropertyChanged("IsADV");
                 OnIsADVChanged();
             }
@@ -280,7 +280,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ReturnCode
         {
@@ -294,7 +294,7 @@ namespace Core.DAL.EFTModel
                 // number, not null.
                 OnReturnCodeChanging(value);
                 ReportPropertyChanging("ReturnCode");
-                _ReturnCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ReturnCode");
+                _ReturnCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ReturnCode");
                 ReportPropertyChanged("ReturnCode");
                 OnReturnCodeChanged();
             }
@@ -306,7 +306,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 CategoryId
         {
@@ -320,7 +320,7 @@ namespace Core.DAL.EFTModel
                 // relationship. Setting one does not update the other in this class.
                 OnCategoryIdChanging(value);
                 ReportPropertyChanging("CategoryId");
-                _CategoryId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CategoryId");
+                _CategoryId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CategoryId");
                 ReportPropertyChanged("CategoryId");
                 OnCategoryIdChanged();
             }
@@ -332,7 +332,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsDebit
         {
@@ -344,7 +344,7 @@ namespace Core.DAL.EFTModel
             {
                 OnIsDebitChanging(value);
                 ReportPropertyChanging("IsDebit");
-                _IsDebit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsDebit");
+                _IsDebit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsDebit");
                 ReportPropertyChanged("IsDebit");
                 OnIsDebitChanged();
             }
@@ -361,7 +361,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_TransactionCodes_TransactionCategories", "TransactionCategory")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_TransactionCodes_TransactionCategories", "TransactionCategory")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -371,11 +371,11 @@ namespace Core.DAL.EFTModel
             {
                 // Value is null when the category is neither loaded nor attached. Reading it
                 // triggers no load here.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TransactionCategory>("EFT_NewModel.FK_TransactionCodes_TransactionCategories", "TransactionCategory").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TransactionCategory>("EFT_NewModel.FK_TransactionCodes_TransactionCategories", "TransactionCategory").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TransactionCategory>("EFT_NewModel.FK_TransactionCodes_TransactionCategories", "TransactionCategory").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TransactionCategory>("EFT_NewModel.FK_TransactionCodes_TransactionCategories", "TransactionCategory").Value = value;
             }
         }
         /// <summary>
@@ -383,18 +383,18 @@ namespace Core.DAL.EFTModel
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TransactionCategory> TransactionCategoryReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TransactionCategory> TransactionCategoryReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TransactionCategory>("EFT_NewModel.FK_TransactionCodes_TransactionCategories", "TransactionCategory");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TransactionCategory>("EFT_NewModel.FK_TransactionCodes_TransactionCategories", "TransactionCategory");
             }
             set
             {
                 // A null assignment is ignored, which keeps the existing reference object.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<TransactionCategory>("EFT_NewModel.FK_TransactionCodes_TransactionCategories", "TransactionCategory", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<TransactionCategory>("EFT_NewModel.FK_TransactionCodes_TransactionCategories", "TransactionCategory", value);
                 }
             }
         }

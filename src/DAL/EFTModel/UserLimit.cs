@@ -5,10 +5,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="UserLimit")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="UserLimit")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class UserLimit : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class UserLimit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         #region UserLimit
@@ -48,7 +48,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 Id
         {
@@ -64,7 +64,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -77,7 +77,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 UserId
         {
@@ -91,7 +91,7 @@ namespace Core.DAL.EFTModel
                 // not update UserEFT in this class.
                 OnUserIdChanging(value);
                 ReportPropertyChanging("UserId");
-                _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "UserId");
+                _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "UserId");
                 ReportPropertyChanged("UserId");
                 OnUserIdChanged();
             }
@@ -103,7 +103,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Currency
         {
@@ -116,7 +116,7 @@ namespace Core.DAL.EFTModel
                 // Any assignment, even the same code, marks Currency as modified.
                 OnCurrencyChanging(value);
                 ReportPropertyChanging("Currency");
-                _Currency = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Currency");
+                _Currency = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Currency");
                 ReportPropertyChanged("Currency");
                 OnCurrencyChanged();
             }
@@ -128,7 +128,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal MakerLimit
         {
@@ -142,7 +142,7 @@ namespace Core.DAL.EFTModel
                 // is enforced only by the store when saving.
                 OnMakerLimitChanging(value);
                 ReportPropertyChanging("MakerLimit");
-                _MakerLimit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MakerLimit");
+                _MakerLimit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MakerLimit");
                 ReportPropertyChanged("MakerLimit");
                 OnMakerLimitChanged();
             }
@@ -154,7 +154,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal CheckerLimit
         {
@@ -166,7 +166,7 @@ namespace Core.DAL.EFTModel
             {
                 OnCheckerLimitChanging(value);
                 ReportPropertyChanging("CheckerLimit");
-                _CheckerLimit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CheckerLimit");
+                _CheckerLimit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CheckerLimit");
                 ReportPropertyChanged("CheckerLimit");
                 OnCheckerLimitChanged();
             }
@@ -178,7 +178,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastUpdate
         {
@@ -192,7 +192,7 @@ namespace Core.DAL.EFTModel
                 // agree on whether the value is local time or UTC.
                 OnLastUpdateChanging(value);
                 ReportPropertyChanging("LastUpdate");
-                _LastUpdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "LastUpdate");
+                _LastUpdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "LastUpdate");
                 ReportPropertyChanged("LastUpdate");
                 OnLastUpdateChanged();
             }
@@ -204,7 +204,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal SendLimit
         {
@@ -216,7 +216,7 @@ namespace Core.DAL.EFTModel
             {
                 OnSendLimitChanging(value);
                 ReportPropertyChanging("SendLimit");
-                _SendLimit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SendLimit");
+                _SendLimit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SendLimit");
                 ReportPropertyChanged("SendLimit");
                 OnSendLimitChanged();
             }
@@ -233,7 +233,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_UserLimit_UserEFT", "UserEFT")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_UserLimit_UserEFT", "UserEFT")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -242,11 +242,11 @@ namespace Core.DAL.EFTModel
             get
             {
                 // Value is null until the related UserEFT has been loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<UserEFT>("EFT_NewModel.FK_UserLimit_UserEFT", "UserEFT").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<UserEFT>("EFT_NewModel.FK_UserLimit_UserEFT", "UserEFT").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<UserEFT>("EFT_NewModel.FK_UserLimit_UserEFT", "UserEFT").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<UserEFT>("EFT_NewModel.FK_UserLimit_UserEFT", "UserEFT").Value = value;
             }
         }
         /// <summary>
@@ -254,18 +254,18 @@ namespace Core.DAL.EFTModel
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<UserEFT> UserEFTReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<UserEFT> UserEFTReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<UserEFT>("EFT_NewModel.FK_UserLimit_UserEFT", "UserEFT");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<UserEFT>("EFT_NewModel.FK_UserLimit_UserEFT", "UserEFT");
             }
             set
             {
                 // A null assignment is ignored and leaves the current reference object in place.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<UserEFT>("EFT_NewModel.FK_UserLimit_UserEFT", "UserEFT", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<UserEFT>("EFT_NewModel.FK_UserLimit_UserEFT", "UserEFT", value);
                 }
             }
         }

@@ -5,10 +5,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="br_rel_message")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="br_rel_message")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class br_rel_message : global::System.Data.Objects.DataClasses.EntityObject
+    public class br_rel_message : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -37,7 +37,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 RelID
         {
             get
@@ -52,7 +52,7 @@ namespace Core.DAL.EFTModel
                 if (_RelID != value)
                 {
                     ReportPropertyChanging("RelID");
-                    _RelID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "RelID");
+                    _RelID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "RelID");
                     ReportPropertyChanged("RelID");
                 }
             }
@@ -63,7 +63,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 MessageID
         {
             get
@@ -76,7 +76,7 @@ namespace Core.DAL.EFTModel
                 // references; setting one does not update the other in this code, so they can
                 // disagree until the context syncs them.
                 ReportPropertyChanging("MessageID");
-                _MessageID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MessageID");
+                _MessageID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MessageID");
                 ReportPropertyChanged("MessageID");
             }
         }
@@ -86,7 +86,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 BranchID
         {
             get
@@ -96,7 +96,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("BranchID");
-                _BranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "BranchID");
+                _BranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "BranchID");
                 ReportPropertyChanged("BranchID");
             }
         }
@@ -106,7 +106,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime CreationDate
         {
             get
@@ -116,7 +116,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("CreationDate");
-                _CreationDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CreationDate");
+                _CreationDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CreationDate");
                 ReportPropertyChanged("CreationDate");
             }
         }
@@ -131,7 +131,7 @@ namespace Core.DAL.EFTModel
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_br_rel_message_branch_message", "branch_message")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_br_rel_message_branch_message", "branch_message")]
         public branch_message branch_message
         {
             // Returns the related branch_message only if it is already in the context or was
@@ -140,13 +140,13 @@ namespace Core.DAL.EFTModel
             {
                 // The relationship and role names must match the model exactly, or the
                 // relationship manager throws at runtime.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<branch_message>("EFT_NewModel.FK_br_rel_message_branch_message", "branch_message").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<branch_message>("EFT_NewModel.FK_br_rel_message_branch_message", "branch_message").Value;
             }
             // Assigning null here clears the relationship rather than being ignored, unlike the
             // Reference setter.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<branch_message>("EFT_NewModel.FK_br_rel_message_branch_message", "branch_message").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<branch_message>("EFT_NewModel.FK_br_rel_message_branch_message", "branch_message").Value = value;
             }
         }
         /// <summary>
@@ -154,11 +154,11 @@ namespace Core.DAL.EFTModel
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<branch_message> branch_messageReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<branch_message> branch_messageReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<branch_message>("EFT_NewModel.FK_br_rel_message_branch_message", "branch_message");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<branch_message>("EFT_NewModel.FK_br_rel_message_branch_message", "branch_message");
             }
             set
             {
@@ -166,7 +166,7 @@ namespace Core.DAL.EFTModel
                 // cannot wipe an existing relationship.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<branch_message>("EFT_NewModel.FK_br_rel_message_branch_message", "branch_message", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<branch_message>("EFT_NewModel.FK_br_rel_message_branch_message", "branch_message", value);
                 }
             }
         }
@@ -176,18 +176,18 @@ namespace Core.DAL.EFTModel
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_br_rel_message_Branch", "Branch")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_br_rel_message_Branch", "Branch")]
         public Branch Branch
         {
             // Returns the related Branch only when it is tracked or loaded; call
             // BranchReference.Load first to fetch it from the store.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Branch>("EFT_NewModel.FK_br_rel_message_Branch", "Branch").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Branch>("EFT_NewModel.FK_br_rel_message_Branch", "Branch").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Branch>("EFT_NewModel.FK_br_rel_message_Branch", "Branch").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Branch>("EFT_NewModel.FK_br_rel_message_Branch", "Branch").Value = value;
             }
         }
         /// <summary>
@@ -195,11 +195,11 @@ namespace Core.DAL.EFTModel
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Branch> BranchReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Branch> BranchReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Branch>("EFT_NewModel.FK_br_rel_message_Branch", "Branch");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Branch>("EFT_NewModel.FK_br_rel_message_Branch", "Branch");
             }
             // InitializeRelatedReference is meant for attaching a deserialized reference to a
             // detached entity; it throws if this entity already has one or is attached.
@@ -207,7 +207,7 @@ namespace Core.DAL.EFTModel
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Branch>("EFT_NewModel.FK_br_rel_message_Branch", "Branch", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Branch>("EFT_NewModel.FK_br_rel_message_Branch", "Branch", value);
                 }
             }
         }

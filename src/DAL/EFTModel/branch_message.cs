@@ -5,10 +5,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="branch_message")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="branch_message")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class branch_message : global::System.Data.Objects.DataClasses.EntityObject
+    public class branch_message : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -37,7 +37,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 MessageID
         {
             get
@@ -51,7 +51,7 @@ namespace Core.DAL.EFTModel
                 if (_MessageID != value)
                 {
                     ReportPropertyChanging("MessageID");
-                    _MessageID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MessageID");
+                    _MessageID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MessageID");
                     ReportPropertyChanged("MessageID");
                 }
             }
@@ -62,7 +62,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime Creation_Date
         {
             get
@@ -72,7 +72,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("Creation_Date");
-                _Creation_Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Creation_Date");
+                _Creation_Date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Creation_Date");
                 ReportPropertyChanged("Creation_Date");
             }
         }
@@ -82,7 +82,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Subject
         {
             get
@@ -94,7 +94,7 @@ namespace Core.DAL.EFTModel
                 ReportPropertyChanging("Subject");
                 // Subject and Message are non-nullable, so assigning null throws; an empty string
                 // is accepted.
-                _Subject = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Subject");
+                _Subject = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Subject");
                 ReportPropertyChanged("Subject");
             }
         }
@@ -104,7 +104,7 @@ namespace Core.DAL.EFTModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Message
         {
             get
@@ -114,7 +114,7 @@ namespace Core.DAL.EFTModel
             set
             {
                 ReportPropertyChanging("Message");
-                _Message = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Message");
+                _Message = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Message");
                 ReportPropertyChanged("Message");
             }
         }
@@ -129,21 +129,21 @@ namespace Core.DAL.EFTModel
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_br_rel_message_branch_message", "br_rel_message")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<br_rel_message> br_rel_message
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EFT_NewModel", "FK_br_rel_message_branch_message", "br_rel_message")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<br_rel_message> br_rel_message
         {
             // Each br_rel_message links this message to one branch, so this collection lists every
             // delivery of the message.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<br_rel_message>("EFT_NewModel.FK_br_rel_message_branch_message", "br_rel_message");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<br_rel_message>("EFT_NewModel.FK_br_rel_message_branch_message", "br_rel_message");
             }
             set
             {
                 // Null assignments are ignored so serializers cannot drop the tracked collection.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<br_rel_message>("EFT_NewModel.FK_br_rel_message_branch_message", "br_rel_message", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<br_rel_message>("EFT_NewModel.FK_br_rel_message_branch_message", "br_rel_message", value);
                 }
             }
         }

@@ -7,10 +7,10 @@ namespace Core.DAL.EFTModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="testzone")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EFT_NewModel", Name="testzone")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class testzone : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class testzone : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         #region testzone
@@ -59,7 +59,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 BranchId
         {
@@ -84,7 +84,7 @@ namespace Core.DAL.EFTModel
                     ReportPropertyChanging("BranchId");
                     // For a non-nullable Int64, SetValidValue returns the value as it is. It is
                     // kept so that all setters share one shape.
-                    _BranchId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "BranchId");
+                    _BranchId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "BranchId");
                     ReportPropertyChanged("BranchId");
                     OnBranchIdChanged();
                 }
@@ -97,7 +97,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BankCode
         {
@@ -116,7 +116,7 @@ namespace Core.DAL.EFTModel
                     // Passing false marks the column as non-nullable. A null value throws a
                     // ConstraintException here, after the Changing report but before
                     // ReportPropertyChanged.
-                    _BankCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BankCode");
+                    _BankCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BankCode");
                     ReportPropertyChanged("BankCode");
                     OnBankCodeChanged();
                 }
@@ -129,7 +129,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DistrictId
         {
@@ -143,7 +143,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnDistrictIdChanging(value);
                     ReportPropertyChanging("DistrictId");
-                    _DistrictId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DistrictId");
+                    _DistrictId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DistrictId");
                     ReportPropertyChanged("DistrictId");
                     OnDistrictIdChanged();
                 }
@@ -156,7 +156,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BranchCode
         {
@@ -170,7 +170,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnBranchCodeChanging(value);
                     ReportPropertyChanging("BranchCode");
-                    _BranchCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BranchCode");
+                    _BranchCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BranchCode");
                     ReportPropertyChanged("BranchCode");
                     OnBranchCodeChanged();
                 }
@@ -183,7 +183,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CheckDigit
         {
@@ -197,7 +197,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnCheckDigitChanging(value);
                     ReportPropertyChanging("CheckDigit");
-                    _CheckDigit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CheckDigit");
+                    _CheckDigit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CheckDigit");
                     ReportPropertyChanged("CheckDigit");
                     OnCheckDigitChanged();
                 }
@@ -210,7 +210,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RoutingNumber
         {
@@ -226,7 +226,7 @@ namespace Core.DAL.EFTModel
                     ReportPropertyChanging("RoutingNumber");
                     // RoutingNumber and CheckDigit are stored as separate key columns. No code
                     // here checks that they agree with each other.
-                    _RoutingNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RoutingNumber");
+                    _RoutingNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RoutingNumber");
                     ReportPropertyChanged("RoutingNumber");
                     OnRoutingNumberChanged();
                 }
@@ -239,7 +239,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BranchName
         {
@@ -253,7 +253,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnBranchNameChanging(value);
                     ReportPropertyChanging("BranchName");
-                    _BranchName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BranchName");
+                    _BranchName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "BranchName");
                     ReportPropertyChanged("BranchName");
                     OnBranchNameChanged();
                 }
@@ -266,7 +266,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Rowstate
         {
@@ -282,7 +282,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnRowstateChanging(value);
                     ReportPropertyChanging("Rowstate");
-                    _Rowstate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Rowstate");
+                    _Rowstate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Rowstate");
                     ReportPropertyChanged("Rowstate");
                     OnRowstateChanged();
                 }
@@ -295,7 +295,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PrivateBranchCode
         {
@@ -309,7 +309,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnPrivateBranchCodeChanging(value);
                     ReportPropertyChanging("PrivateBranchCode");
-                    _PrivateBranchCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PrivateBranchCode");
+                    _PrivateBranchCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PrivateBranchCode");
                     ReportPropertyChanged("PrivateBranchCode");
                     OnPrivateBranchCodeChanged();
                 }
@@ -322,7 +322,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BranchShortName
         {
@@ -337,7 +337,7 @@ namespace Core.DAL.EFTModel
                 OnBranchShortNameChanging(value);
                 ReportPropertyChanging("BranchShortName");
                 // Passing true allows null, which maps to a NULL column value.
-                _BranchShortName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "BranchShortName");
+                _BranchShortName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "BranchShortName");
                 ReportPropertyChanged("BranchShortName");
                 OnBranchShortNameChanged();
             }
@@ -349,7 +349,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -363,7 +363,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -376,7 +376,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DistrictCode
         {
@@ -390,7 +390,7 @@ namespace Core.DAL.EFTModel
                 {
                     OnDistrictCodeChanging(value);
                     ReportPropertyChanging("DistrictCode");
-                    _DistrictCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DistrictCode");
+                    _DistrictCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DistrictCode");
                     ReportPropertyChanged("DistrictCode");
                     OnDistrictCodeChanged();
                 }
@@ -403,7 +403,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> OperatingBranchId
         {
@@ -416,7 +416,7 @@ namespace Core.DAL.EFTModel
                 OnOperatingBranchIdChanging(value);
                 ReportPropertyChanging("OperatingBranchId");
                 // For a nullable Int64, both null and any numeric value are accepted unchanged.
-                _OperatingBranchId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "OperatingBranchId");
+                _OperatingBranchId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "OperatingBranchId");
                 ReportPropertyChanged("OperatingBranchId");
                 OnOperatingBranchIdChanged();
             }
@@ -428,7 +428,7 @@ namespace Core.DAL.EFTModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DistrictName
         {
@@ -444,7 +444,7 @@ namespace Core.DAL.EFTModel
                     ReportPropertyChanging("DistrictName");
                     // DistrictName is a key column as well. Renaming a district therefore changes
                     // the identity of every row that carries that name.
-                    _DistrictName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DistrictName");
+                    _DistrictName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DistrictName");
                     ReportPropertyChanged("DistrictName");
                     OnDistrictNameChanged();
                 }

@@ -21,7 +21,7 @@ namespace Core.DAL.Repo
             IQueryable<Branch> branches = null;
             try
             {
-                 branches = from b in DB.Branches where b.BankCode == own && b.Rowstate == (int)Status.Rowstate.Active orderby b.BranchName select b;
+                 branches = from b in DB.Branches where b.BankCode == own && b.Rowstate == (int)EFTModel.Rowstate.Active orderby b.BranchName select b;
             }
             catch (Exception)
             {
@@ -104,9 +104,9 @@ namespace Core.DAL.Repo
 
         public IQueryable<OtherBranch> GetBranchesByBank(string bankCode)
         {
-            // Only branches whose Type equals IsActive.No are listed; the name "invalid" refers to
+            // Only branches whose Type equals BranchType.Invalid are listed; the name "invalid" refers to
             // that value, not to bad rows.
-            short invalid = (short)IsActive.No;
+            short invalid = (short)BranchType.Invalid;
             return from b in DB.OtherBranches
                    where b.BankCodeFK == bankCode && b.Type == invalid
                    orderby b.BranchName
@@ -115,7 +115,7 @@ namespace Core.DAL.Repo
 
         public IQueryable<BranchDetails> GetBranchDetailsByBank(string bankCode)
         {
-            short invalid = (short)IsActive.No;
+            short invalid = (short)BranchType.Invalid;
             return from b in DB.OtherBranches.Where(b => b.BankCodeFK == bankCode && b.Type == invalid).OrderBy(b=>b.BranchName)
                    select new BranchDetails() {BranchName = b.BranchName, RoutingNo =b.RoutingNo};
         }

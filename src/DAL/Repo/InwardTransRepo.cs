@@ -53,7 +53,7 @@ namespace Core.DAL.Repo
                 var acc = DB.BankAccounts.Where(a => a.Number == senderAcc && a.AcType == Constants.ILF).FirstOrDefault();
                 // A sender account found among ILF accounts marks the item as a bill collection;
                 // any other account is treated as a plain transfer.
-                ItemType itemType = (acc == null) ? ItemType.Transfer : ItemType.BillCollection;
+                ItemType itemType = (acc == null) ? ItemType.CrConf : ItemType.IlfCr;
                 // The SWIFT code is cut to its first 8 characters and matched by prefix, so a
                 // branch code such as a 11-character BIC still finds the bank row, and the first
                 // match wins when several banks share the prefix.
@@ -100,7 +100,7 @@ namespace Core.DAL.Repo
             try
             {
                 var acc = DB.BankAccounts.Where(a => a.Number == relatedAcc && a.AcType == Constants.ILF).FirstOrDefault();
-                ItemType itemType = (acc == null) ? ItemType.DirectDebit : ItemType.ILFDebit;
+                ItemType itemType = (acc == null) ? ItemType.DirectDebit : ItemType.ILF_Debit;
                 // Only an ILF debit may pair with an earlier credit confirmation; a direct debit
                 // arriving with one is rejected before anything is changed.
                 if (itemType == ItemType.DirectDebit && itemCrConf != null)
@@ -214,7 +214,7 @@ namespace Core.DAL.Repo
                 }
                 // A detached item is either newly created here or not yet attached to this
                 // context; either way it must be added before saving.
-                if (item.EntityState == System.Data.EntityState.Detached)
+                if (item.EntityState == System.Data.Entity.EntityState.Detached)
                 {
                     DB.EdrIns.AddObject(item);
                 }
@@ -230,7 +230,7 @@ namespace Core.DAL.Repo
                     {
                         ActionTime = DateTime.Now,
                         Details = string.Format("ID:{0}, TxId:{1}, Amount:{2} {3}", item.EdrInId, txid, item.Amount, item.Currency),
-                        Type = (int)LogType.OtherActivities,
+                        Type = (int)ActionType.OtherActivities,
                         UserName = userName.subStringOurs(60),
                     });
                     DB.SaveChanges();
@@ -547,7 +547,7 @@ namespace Core.DAL.Repo
                         enty.MakerName = maker;
                     }
                 }
-                if (enty.EntityState == System.Data.EntityState.Detached)
+                if (enty.EntityState == System.Data.Entity.EntityState.Detached)
                 {
                     DB.AddToEdrInReturns(enty);
                 }
@@ -678,10 +678,10 @@ namespace Core.DAL.Repo
                 {
                     Amount = ent.Amount,
                     Currency = ent.Currency,
-                    ItemType = (int)ItemType.Outward,
-                    Status = (int)OutItemStatus.NotModified,
+                    ItemType = (int)ItemType.Out,
+                    Status = (int)OutItemStatus.ReadyToCheck,
                     CategoryPurpose = ent.CategoryPurpose,
-                    ServiceLevel = ((int)ServiceLevelEnum.None).ToString().PadLeft(4, '0'),
+                    ServiceLevel = ((int)OutItemPriority.Invalid).ToString().PadLeft(4, '0'),
                     LocalInstrument = ent.LocalInstrument,
                     CreationDate = DateTime.Now,
                     SettlementDate = DateTime.Now,

@@ -1,5 +1,4 @@
 using Core.DAL.EFTModel;
-using Core.DAL.ViewModel;
 using Core.Utilities;
 using System;
 using System.Data;

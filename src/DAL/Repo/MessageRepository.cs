@@ -1,9 +1,8 @@
-using Core.DAL.Context;
 using Core.DAL.EFTModel;
 using Core.Utilities;
 using System;
 using System.Collections.Generic;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.IO;
 using System.Linq;
 using Core.DAL.Entities;
@@ -326,7 +325,7 @@ namespace Core.DAL.Repo
 
         public DateTime GetLastBalanceQueryMessage()
         {
-            var req = DB.RequestAndResponses.Where(a => a.ReqType == (short)RequestType.BalanceQueryMessage)
+            var req = DB.RequestAndResponses.Where(a => a.ReqType == (short)MessageType.GetAcc)
                 .OrderByDescending(a => a.SentTime).FirstOrDefault();
 
             // DateTime.MinValue means no balance query has been sent yet.
@@ -344,7 +343,7 @@ namespace Core.DAL.Repo
                     ReqType = reqType,
                     ResponseCode = "N/A",
                     ResponseMessage = "N/A",
-                    Status = (short)SettlementStatus.New,
+                    Status = (short)MessageStatus.Sent,
                     SentTime = DateTime.Now
                 };
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Linq.Expressions;
 using Core.DAL.EFTModel;
@@ -490,7 +490,7 @@ namespace Core.DAL.Repo
             int outType = 0;
             // Priority counts include both item type 0 and ILF items. The from date has no upper
             // bound, and rows are grouped by the padded ServiceLevel string.
-            int ilfType = (int)OutItemType.Ilf;
+            int ilfType = (int)ItemType.ILF_Return;
             return
                 DB.EdrOuts.Where(
                     a =>
@@ -503,7 +503,7 @@ namespace Core.DAL.Repo
             var instType = (int)type;
             from = from.Date;
             int outType = 0;
-            int ilfType = (int)OutItemType.Ilf;
+            int ilfType = (int)ItemType.ILF_Return;
             return
                 DB.EdrOuts.Where(
                     a =>
@@ -539,7 +539,7 @@ namespace Core.DAL.Repo
                 {
                     throw new Exception("Item status should be 'Remake'");
                 }
-                if (edrOut.ItemType != (int) OutItemType.Outward)
+                if (edrOut.ItemType != (int) ItemType.Out)
                 {
                     throw new Exception("Item type should be 'Outward'");
                 }
@@ -611,7 +611,7 @@ namespace Core.DAL.Repo
                 var edrOut = this.GetEdrOutByTxId(parentTxId);
                 // Only Outward items can be returned. A transaction id that belongs to a Return or
                 // another type is reported as not found.
-                if (edrOut == null || edrOut.ItemType != (int)OutItemType.Outward)
+                if (edrOut == null || edrOut.ItemType != (int)ItemType.Out)
                 {
                     throw new Exception("Main Item Not Found with TxId: " + parentTxId);
                 }
@@ -628,7 +628,7 @@ namespace Core.DAL.Repo
                 {
                     Amount = edrOut.Amount,
                     Currency = edrOut.Currency,
-                    ItemType = (int)OutItemType.Return,
+                    ItemType = (int)ItemType.InRet,
                     Status = (int)OutItemStatus.Returned,
                     CategoryPurpose = edrOut.CategoryPurpose,
                     ServiceLevel = edrOut.ServiceLevel,

@@ -5,14 +5,9 @@ using System.Collections.Generic;
 using Core.DAL.Entities;
 
 using E = global::Core.DAL.EFTModel.EFTSetting;
-using R = global::Core.DAL.EFTModel.EFTReturn;
 using S = global::Core.DAL.EFTModel.EFTSetting;
-using T = global::Core.DAL.EFTModel.EFTREP;
-using I = global::Core.DAL.EFTModel.EFTIntegrationEvent;
 
 using Core.Utilities;
-using Core.Core.GTTModels;
-using Core.Core.Loggers;
 
 namespace Core.DAL.Repo
 {

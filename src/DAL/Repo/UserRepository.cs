@@ -1,7 +1,5 @@
 using Core.DAL.EFTModel;
-using Core.Logging;
 using Core.Utilities;
-using Core.Web.Entities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
