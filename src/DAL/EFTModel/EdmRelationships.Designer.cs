@@ -1,0 +1,36 @@
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Core.Objects.DataClasses;
+using Core.DAL.EFTModel;
+
+// The associations that the navigation properties of the EFT model name, as EF designer files
+// declare them. EdmSchema marks Core as an assembly of attribute-mapped entity classes.
+[assembly: EdmSchema]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_BankAccountBalance052_BankAccount", "BankAccount", RelationshipMultiplicity.One, typeof(BankAccount), "BankAccountBalance052", RelationshipMultiplicity.Many, typeof(BankAccountBalance052), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_BankAccountBalance_BankAccount", "BankAccount", RelationshipMultiplicity.One, typeof(BankAccount), "BankAccountBalance", RelationshipMultiplicity.Many, typeof(BankAccountBalance), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_BankAccountEntry_BankAccountBalance", "BankAccountBalance", RelationshipMultiplicity.One, typeof(BankAccountBalance), "BankAccountEntry", RelationshipMultiplicity.Many, typeof(BankAccountEntry), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_BankAccountOthers_Bank", "Bank", RelationshipMultiplicity.One, typeof(Bank), "BankAccountOther", RelationshipMultiplicity.Many, typeof(BankAccountOther), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_BankMessage_Bank", "Bank", RelationshipMultiplicity.One, typeof(Bank), "BankMessage", RelationshipMultiplicity.Many, typeof(BankMessage), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_EdrInReturn_EdrIn", "EdrIn", RelationshipMultiplicity.One, typeof(EdrIn), "EdrInReturn", RelationshipMultiplicity.ZeroOrOne, typeof(EdrInReturn), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_EdrInReturn_EdrIn1", "EdrIn", RelationshipMultiplicity.ZeroOrOne, typeof(EdrIn), "EdrInReturn", RelationshipMultiplicity.Many, typeof(EdrInReturn), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_EdrIn_Bank", "Bank", RelationshipMultiplicity.One, typeof(Bank), "EdrIn", RelationshipMultiplicity.Many, typeof(EdrIn), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_EdrIn_Branch", "Branch", RelationshipMultiplicity.One, typeof(Branch), "EdrIn", RelationshipMultiplicity.Many, typeof(EdrIn), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_EdrOutExtraData_Checker", "UserEFT", RelationshipMultiplicity.ZeroOrOne, typeof(UserEFT), "EdrOutExtraData", RelationshipMultiplicity.Many, typeof(EdrOutExtraData), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_EdrOutExtraData_EdrOut", "EdrOut", RelationshipMultiplicity.One, typeof(EdrOut), "EdrOutExtraData", RelationshipMultiplicity.ZeroOrOne, typeof(EdrOutExtraData), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_EdrOutExtraData_Maker", "UserEFT", RelationshipMultiplicity.ZeroOrOne, typeof(UserEFT), "EdrOutExtraData", RelationshipMultiplicity.Many, typeof(EdrOutExtraData), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_EdrOutReturn_EdrOut", "EdrOut", RelationshipMultiplicity.One, typeof(EdrOut), "EdrOutReturn", RelationshipMultiplicity.ZeroOrOne, typeof(EdrOutReturn), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_EdrOutReturn_EdrOut1", "EdrOut", RelationshipMultiplicity.ZeroOrOne, typeof(EdrOut), "EdrOutReturn", RelationshipMultiplicity.Many, typeof(EdrOutReturn), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_EdrOut_Branch", "Branch", RelationshipMultiplicity.One, typeof(Branch), "EdrOut", RelationshipMultiplicity.Many, typeof(EdrOut), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_OtherBranch_Bank", "Bank", RelationshipMultiplicity.One, typeof(Bank), "OtherBranch", RelationshipMultiplicity.Many, typeof(OtherBranch), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_PageE_PageE", "PageE", RelationshipMultiplicity.ZeroOrOne, typeof(PageE), "PageE1", RelationshipMultiplicity.Many, typeof(PageE), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_PagesInRole_PageE", "PageE", RelationshipMultiplicity.One, typeof(PageE), "PagesInRole", RelationshipMultiplicity.Many, typeof(PagesInRole), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_PagesInRole_Role", "Role", RelationshipMultiplicity.One, typeof(Role), "PagesInRole", RelationshipMultiplicity.Many, typeof(PagesInRole), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_RTGSMail_UserEFT", "UserEFT", RelationshipMultiplicity.ZeroOrOne, typeof(UserEFT), "RTGSMail", RelationshipMultiplicity.Many, typeof(RTGSMail), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_SettEvent_SettResponse", "SettResponse", RelationshipMultiplicity.One, typeof(SettResponse), "SettEvent", RelationshipMultiplicity.Many, typeof(SettEvent), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_TransactionCodes_TransactionCategories", "TransactionCategory", RelationshipMultiplicity.One, typeof(TransactionCategory), "TransactionCode", RelationshipMultiplicity.Many, typeof(TransactionCode), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_UserEFT_Branch", "Branch", RelationshipMultiplicity.One, typeof(Branch), "UserEFT", RelationshipMultiplicity.Many, typeof(UserEFT), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_UserEFT_Role", "Role", RelationshipMultiplicity.One, typeof(Role), "UserEFT", RelationshipMultiplicity.Many, typeof(UserEFT), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_UserLimit_UserEFT", "UserEFT", RelationshipMultiplicity.One, typeof(UserEFT), "UserLimit", RelationshipMultiplicity.Many, typeof(UserLimit), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_br_rel_message_Branch", "Branch", RelationshipMultiplicity.One, typeof(Branch), "br_rel_message", RelationshipMultiplicity.Many, typeof(br_rel_message), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_br_rel_message_branch_message", "branch_message", RelationshipMultiplicity.One, typeof(branch_message), "br_rel_message", RelationshipMultiplicity.Many, typeof(br_rel_message), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_branch_bank", "Bank", RelationshipMultiplicity.One, typeof(Bank), "Branch", RelationshipMultiplicity.Many, typeof(Branch), true)]
+[assembly: EdmRelationshipAttribute("EFT_NewModel", "FK_password_history_UserEFT", "UserEFT", RelationshipMultiplicity.One, typeof(UserEFT), "password_history", RelationshipMultiplicity.Many, typeof(password_history), true)]
