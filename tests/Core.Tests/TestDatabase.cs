@@ -1,6 +1,7 @@
 using System;
 using System.Data.SQLite;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace Core.Tests
@@ -32,6 +33,21 @@ namespace Core.Tests
                 connection.Open();
                 command.ExecuteNonQuery();
             }
+        }
+
+        /// <summary>
+        /// The own bank 123 with its default branch (code 000) and branch 678, and the other bank 456
+        /// with its branch 456000001, added as the program adds them. Returns the two own branch ids.
+        /// </summary>
+        public static long[] SeedBanks()
+        {
+            var branches = new Core.DAL.Repo.BranchRepo();
+            branches.AddNewBank("Own Bank", "OWN", "123450001", "OWNBBDDH");
+            branches.AddNewBank("Other Bank", "OTH", "456000001", "OTHRBDDH");
+            branches.AddOwnBranch("Head Office", "HO", "123450001", "001", true, false, 0);
+            branches.AddOwnBranch("Motijheel", "MJ", "123456786", "002", true, false, 0);
+            branches.AddOtherBranch("Gulshan", "456000001", "456");
+            return new[] { branches.GetDefaultBranch("123").BranchId, branches.GetOwnBranches("mot", "123").Single().BranchId };
         }
 
         private static void Run(string database, string script)

@@ -34,7 +34,7 @@ namespace Core.DAL.Repo
 
         public EdrOut GetEdrOutByEndToEndId(string txid)
         {
-            return DB.EdrOuts.FirstOrDefault(edrView => edrView.TransactionId == txid);
+            return DB.EdrOuts.FirstOrDefault(edrView => edrView.InstEndToEndId == txid);
         }
 
         public EdrOut GetEdrOutById(long edrOutId)
@@ -326,8 +326,6 @@ namespace Core.DAL.Repo
 
         public void UpdateEdrOutStatusByTxId(string txid, OutItemStatus status, string code, string info, bool isEndToEndId = false)
         {
-            // The by-end-to-end lookup also matches on TransactionId, so both paths search the
-            // same column.
             EdrOut item = isEndToEndId ? GetEdrOutByEndToEndId(txid) : GetEdrOutByTxId(txid);
             try
             {
