@@ -464,7 +464,7 @@ FROM BankAccountBalance b JOIN BankAccount a ON a.Id = b.AccId;
 
 CREATE VIEW BankMessageView AS
 SELECT m.Id, m.Message, m.OtherBankCode, m.CreationTime, m.RefNo, m.IsIncoming,
-       IFNULL(k.BankName, '') AS BankName, IFNULL(k.ShortName, '') AS ShortName, k.SwiftCode
+       IFNULL(k.BankName, '') AS BankName, IFNULL(k.ShortName, '') AS ShortName, IFNULL(k.SwiftCode, '') AS SwiftCode
 FROM BankMessage m LEFT JOIN Bank k ON k.BankCode = m.OtherBankCode;
 
 -- An inward item with its own branch and the other bank.
@@ -567,3 +567,11 @@ WHERE i.ItemType <> 11 OR i.Status = 56;
 
 -- The sequence that outward and return items take their TransactionIds from (seven digits).
 INSERT INTO Sequence (Name, Value, MaxValue) VALUES ('edr_trace', 0, 9999999);
+
+-- The settings that SettingsRepository reads and sets by name (DALSettings); it only updates
+-- existing rows, so they start empty. The weekly holidays add their own rows.
+INSERT INTO EFTSetting (Name, Value) VALUES ('FtpUserName', ''), ('FtpPassword', ''), ('FtpIP', ''), ('FtpOutEntry', ''),
+    ('FtpOutReturn', ''), ('PathOut', ''), ('PathOutReturn', ''), ('PathComplete', ''), ('IsBranchUserMakeOpen', ''),
+    ('BranchOutRetTime', ''), ('CertificateCn', ''), ('CertificateExpiry', ''), ('PasswordExpiry', ''),
+    ('PasswordMinLength', ''), ('PasswordSpecialChar', ''), ('StopOutward', ''), ('BalanceEnquiryInterval', ''),
+    ('Holiday', ''), ('CBSInputerPass', ''), ('CBSAuthorizerPass', '');
