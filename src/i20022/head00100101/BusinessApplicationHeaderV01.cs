@@ -1,4 +1,5 @@
 using System;
+using System.Xml;
 using System.Xml.Serialization;
 
 namespace Core.i20022.head00100101
@@ -17,6 +18,19 @@ namespace Core.i20022.head00100101
         public string MsgDefIdr { get; set; }
         public string BizSvc { get; set; }
         public DateTime CreDt { get; set; }
+        public bool PssblDplct { get; set; }
+        public SignatureEnvelope Sgntr { get; set; }
+    }
+
+    /// <summary>
+    /// Holds the XML signature of the message.
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "urn:iso:std:iso:20022:tech:xsd:head.001.001.01")]
+    public class SignatureEnvelope
+    {
+        [XmlAnyElement]
+        public XmlElement Any { get; set; }
     }
 
     [Serializable]
