@@ -336,7 +336,7 @@ namespace Core.Utilities
                         val = translateWholeNumberNew(numb.Substring(0, decPlaceIndx));
                         string beyondDecimal = numb.Substring(decPlaceIndx + 1).PadRight(2, '0');
                         string paisa = Oneto99(beyondDecimal);
-                        return (val == "" ? "" : val + " Taka ") + (paisa == "" ? "" : paisa.Trim() + " Paisa Only");
+                        return (val == "" ? "" : val.Trim() + " Taka ") + (paisa == "" ? "" : paisa.Trim() + " Paisa Only");
                     }
                     else
                     {

@@ -110,6 +110,7 @@ namespace Core.Tests
             Assert.Equal("Twelve Crore Thirty Four Lac Fifty Six Thousand Seven Hundred Eighty Nine Taka Only",
                 DALUtilities.ConvertAmountToText.changeToWordsNew("123456789"));
             Assert.Equal("Fifteen Taka Only", DALUtilities.ConvertAmountToText.changeToWordsNew("15"));
+            Assert.Equal("One Thousand Five Hundred Taka Fifty Paisa Only", DALUtilities.ConvertAmountToText.changeToWordsNew("1500.50"));
             Assert.Equal("", DALUtilities.ConvertAmountToText.changeToWordsNew("0"));
         }
     }
