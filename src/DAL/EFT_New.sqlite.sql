@@ -118,7 +118,7 @@ CREATE TABLE Role (
     Description NVARCHAR
 );
 
-CREATE TABLE Sequence (
+CREATE TABLE Sequences (
     Name NVARCHAR PRIMARY KEY NOT NULL,
     Value INTEGER NOT NULL,
     MaxValue INTEGER NOT NULL
@@ -479,12 +479,7 @@ FROM EdrIn i JOIN Branch b ON b.BranchId = i.OwnBranch LEFT JOIN Bank k ON k.Ban
 
 -- An inward item that has a return, with the return's core-banking message.
 CREATE VIEW EdrBatchInReturn AS
-SELECT v.EdrInId, v.Status, v.SettlementDate, v.MessageId, v.TransactionId, v.EndToEndId, v.InstructionId, v.Amount,
-       v.Currency, v.SenderAccount, v.SenderName, v.ReceiverAccount, v.ReceiverName, v.CreationDate, v.ItemType,
-       v.FilenameItem, v.FileNameCrConf, v.AdviceNo, v.ServiceLevel, v.LocalInstrument, v.CategoryPurpose,
-       v.BranchId, v.BankCode, v.RoutingNumber, v.BranchName, v.PrivateBranchCode, v.BranchShortName,
-       v.OtherBankCode, v.OtherSwiftCode, v.OtherBankName, r.MessageCbs, v.BbMessage, v.Purpose
-FROM EdrBatchIn v JOIN EdrInReturn r ON r.Parent = v.EdrInId;
+SELECT v.*, r.MessageCbs FROM EdrBatchIn v JOIN EdrInReturn r ON r.Parent = v.EdrInId;
 
 -- An outward item with its own branch, the other branch and the other bank.
 CREATE VIEW EdrBatchOut AS
@@ -501,22 +496,13 @@ LEFT JOIN Bank k ON k.BankCode = IFNULL(x.BankCodeFK, SUBSTR(o.OtherBranch, 1, 3
 
 -- An outgoing return (the child item) with the inward item it returns.
 CREATE VIEW EdrReturnInView AS
-SELECT v.EdrInId, v.SettlementDate, v.MessageId, v.TransactionId, v.EndToEndId, v.InstructionId, v.Amount, v.Currency,
-       v.SenderAccount, v.SenderName, v.ReceiverAccount, v.ReceiverName, v.CreationDate, v.ItemType, v.FilenameItem,
-       v.FileNameCrConf, v.AdviceNo, v.ServiceLevel, v.LocalInstrument, v.CategoryPurpose, v.BranchId, v.BankCode,
-       v.RoutingNumber, v.BranchName, v.PrivateBranchCode, v.BranchShortName, v.OtherBankCode, v.OtherSwiftCode,
-       v.OtherBankName, v.Status, r.ReturnMessage AS ReturnReasonInfo, r.ReturnCode AS ReturnReason, r.MakerName,
-       p.TransactionId AS ParentTxId, p.EdrInId AS ParentEdrInId, v.BbMessage, v.Purpose, v.CbsTxId
+SELECT v.*, r.ReturnMessage AS ReturnReasonInfo, r.ReturnCode AS ReturnReason, r.MakerName, p.TransactionId AS ParentTxId,
+       p.EdrInId AS ParentEdrInId
 FROM EdrBatchIn v JOIN EdrInReturn r ON r.Child = v.EdrInId JOIN EdrIn p ON p.EdrInId = r.Parent;
 
 -- An inward return (the child item) with the outward item it returns.
 CREATE VIEW EdrReturnOutView AS
-SELECT v.EdrOutId, v.Amount, v.Currency, v.SenderAccount, v.SenderName, v.ReceiverAccount, v.ReceiverName, v.ItemType,
-       v.TransactionId, v.InstEndToEndId, v.SettlementDate, v.Status, v.ServiceLevel, v.LocalInstrument,
-       v.CategoryPurpose, v.AdviceNo, v.CreationDate, v.MakerName, v.BranchId, v.BankCode, v.RoutingNumber,
-       v.BranchName, v.BranchShortName, v.PrivateBranchCode, v.OtherRoutingNo, v.OtherBranchName, v.OtherBankCode,
-       v.OtherBankName, v.OtherBankSwiftCode, r.ReturnCode AS ReturnReason, IFNULL(v.ReturnReasonInfo, r.ReturnMessage) AS ReturnReasonInfo,
-       v.Purpose, p.SettlementDate AS ParentSettlementDate, p.TransactionId AS ParentTxId, v.CbsTxIdParking
+SELECT v.*, p.SettlementDate AS ParentSettlementDate, p.TransactionId AS ParentTxId
 FROM EdrBatchOut v JOIN EdrOutReturn r ON r.Child = v.EdrOutId JOIN EdrOut p ON p.EdrOutId = r.Parent;
 
 CREATE VIEW SettResponseView AS
@@ -566,7 +552,7 @@ FROM EdrIn i JOIN Branch b ON b.BranchId = i.OwnBranch
 WHERE i.ItemType <> 11 OR i.Status = 56;
 
 -- The sequence that outward and return items take their TransactionIds from (seven digits).
-INSERT INTO Sequence (Name, Value, MaxValue) VALUES ('edr_trace', 0, 9999999);
+INSERT INTO Sequences (Name, Value, MaxValue) VALUES ('edr_trace', 0, 9999999);
 
 -- The settings that SettingsRepository reads and sets by name (DALSettings); it only updates
 -- existing rows, so they start empty. The weekly holidays add their own rows.

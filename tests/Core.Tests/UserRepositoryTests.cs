@@ -78,13 +78,17 @@ namespace Core.Tests
             NewUser(repo, "alice", cash);
             NewUser(repo, "albert", Role("Maker"));
             Assert.True(repo.CreateUserEFT(new UserEFT { Name = "alice", Password = new byte[32], ModifiedBy = "", ApprovedBy = "", BranchID = _branch, RoleID = cash, ExpiresOn = DateTime.Today }));
+            int viewer = new[] { "Auditor", "Officer", "Viewer" }.Select(name => Role(name)).ToArray()[2];
+            Assert.True(new UserRepository().CreateUserEFT(new UserEFT { Name = "carol", Password = new byte[32], ModifiedBy = "", ApprovedBy = "", BranchID = _branch, RoleID = cash, ExpiresOn = DateTime.Today }));
+            Assert.Equal(5, viewer);
+            Assert.Equal("Viewer", new UserRepository().getRoleByUserID(new UserRepository().GetUserByUserName("carol").UserID).RoleName);
 
             var reader = new UserRepository();
-            Assert.Equal(2, reader.getUsers().Count());
-            Assert.Equal(2, reader.getUsers("").Count);
+            Assert.Equal(3, reader.getUsers().Count());
+            Assert.Equal(3, reader.getUsers("").Count);
             Assert.Single(reader.getUsers("ice"));
-            Assert.Equal(2, reader.GetUserByBranch(_branch).Count());
-            Assert.Equal(2, reader.GetUserViewByBranch(_branch).Count());
+            Assert.Equal(3, reader.GetUserByBranch(_branch).Count());
+            Assert.Equal(3, reader.GetUserViewByBranch(_branch).Count());
             Assert.Equal("albert", reader.GetUserByCode("C-albert").Single().Name);
             Assert.Equal("alice", reader.getAddCashUser().Single().Name);
         }
