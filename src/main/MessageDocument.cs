@@ -47,9 +47,17 @@ namespace Core.main
                     throw new Exception("Unknown message: " + root.LocalName + " " + ns);
                 }
 
-                var serializer = root.NamespaceURI == ns ? new XmlSerializer(type) : new XmlSerializer(type, new XmlRootAttribute(root.LocalName) { Namespace = root.NamespaceURI });
+                if (root.NamespaceURI != ns)
+                {
+                    var named = xml.CreateElement(root.LocalName, ns);
+                    while (root.HasChildNodes)
+                    {
+                        named.AppendChild(root.FirstChild);
+                    }
+                    root = named;
+                }
                 ErrorText = string.Empty;
-                return serializer.Deserialize(new XmlNodeReader(root));
+                return new XmlSerializer(type).Deserialize(new XmlNodeReader(root));
             }
             catch (Exception ex)
             {
