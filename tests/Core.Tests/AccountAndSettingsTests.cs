@@ -19,7 +19,7 @@ namespace Core.Tests
         [Fact]
         public void UpdatesTheBalanceOfAnOwnAccount()
         {
-            TestDatabase.Execute("eft.db", "INSERT INTO BankAccount (Number, Currency, AcType, Balance, StatusCode, LastUpdate) VALUES ('SET-1', 'BDT', 'Settlement', 0, 'OK', @p0)", DateTime.Today);
+            TestDatabase.AddOwnAccount("SET-1", "Settlement");
             var repo = new AccountRepository();
             repo.UpdateBalance("SET-1", 10.005m, "", DateTime.Today.AddHours(9));
             Assert.Equal("Account Balance Updated", repo.Message);

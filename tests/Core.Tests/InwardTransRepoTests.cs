@@ -22,7 +22,7 @@ namespace Core.Tests
             var ids = TestDatabase.SeedBanks();
             _head = ids[0];
             _branch = ids[1];
-            TestDatabase.Execute("eft.db", "INSERT INTO BankAccount (Number, Currency, AcType, Balance, StatusCode, LastUpdate) VALUES ('ILF-1', 'BDT', 'ILF', 0, 'OK', @p0)", _day);
+            TestDatabase.AddOwnAccount("ILF-1", "ILF");
         }
 
         /// <summary>An inward item received through UpdateEdrIn, as the program stores one.</summary>

@@ -22,7 +22,7 @@ namespace Core.Tests
             var ids = TestDatabase.SeedBanks();
             _head = ids[0];
             _branch = ids[1];
-            TestDatabase.Execute("eft.db", "INSERT INTO BankAccount (Number, Currency, AcType, Balance, StatusCode, LastUpdate) VALUES ('SET-1', 'BDT', 'Settlement', 0, 'OK', @p0)", _day);
+            TestDatabase.AddOwnAccount("SET-1", "Settlement");
         }
 
         private BankAccountBalance Balance(string statement, int page, decimal closing)

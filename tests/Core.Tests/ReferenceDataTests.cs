@@ -99,8 +99,8 @@ namespace Core.Tests
         [Fact]
         public void ListsOwnAndOtherAccounts()
         {
-            TestDatabase.Execute("eft.db", @"INSERT INTO BankAccount (Number, Currency, AcType, Balance, StatusCode, LastUpdate) VALUES ('SET-1', 'BDT', 'Settlement', 0, 'OK', @p0);
-                INSERT INTO BankAccountOther (Number, Currency, AcType, LastUpdate, BankCode) VALUES ('OTH-1', 'BDT', 0, @p0, '456');", DateTime.Today);
+            TestDatabase.AddOwnAccount("SET-1", "Settlement");
+            TestDatabase.Execute("eft.db", @"INSERT INTO BankAccountOther (Number, Currency, AcType, LastUpdate, BankCode) VALUES ('OTH-1', 'BDT', 0, @p0, '456');", DateTime.Today);
             Assert.Equal("SET-1", new BranchRepo().GetOwnAccounts().Single().Number);
             Assert.Equal("OTH-1", new BranchRepo().GetOtherAccounts().Single().Number);
             Assert.Equal("OTH-1", new AccountRepository().GetAccByBank("456").Single().Number);

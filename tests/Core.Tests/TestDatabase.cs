@@ -50,6 +50,13 @@ namespace Core.Tests
             return new[] { branches.GetDefaultBranch("123").BranchId, branches.GetOwnBranches("mot", "123").Single().BranchId };
         }
 
+        /// <summary>An own account of the bank, as the reference data holds it.</summary>
+        public static void AddOwnAccount(string number, string type)
+        {
+            Execute("eft.db", "INSERT INTO BankAccount (Number, Currency, AcType, Balance, StatusCode, LastUpdate) VALUES (@p0, 'BDT', @p1, 0, 'OK', @p2)",
+                number, type, DateTime.Today);
+        }
+
         private static void Run(string database, string script)
         {
             File.Delete(Path.Combine(Folder, database));
