@@ -17,8 +17,8 @@ namespace Core.main
         }
 
         /// <summary>
-        /// The message as indented XML without a declaration, its namespace the default one, lines
-        /// ending in "\r\n" as FullMessageParser expects.
+        /// The message as XML without indentation or a declaration, its namespace the default one, so
+        /// that a signature over it holds for the text as it is sent.
         /// </summary>
         public string ToXml()
         {
@@ -28,7 +28,7 @@ namespace Core.main
             namespaces.Add("", root.Namespace);
 
             var text = new StringWriter();
-            var settings = new XmlWriterSettings { OmitXmlDeclaration = true, Indent = true, NewLineChars = "\r\n" };
+            var settings = new XmlWriterSettings { OmitXmlDeclaration = true };
             using (var writer = XmlWriter.Create(text, settings))
             {
                 new XmlSerializer(type).Serialize(writer, _message, namespaces);

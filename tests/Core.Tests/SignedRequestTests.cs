@@ -48,13 +48,17 @@ namespace Core.Tests
             }
         }
 
-        /// <summary>Checks the header's signature against the document of the full message, changed or not.</summary>
+        /// <summary>
+        /// Checks the header's signature against the document of the full message, changed or not,
+        /// both loaded with their whitespace kept as a receiving system loads the text it was sent.
+        /// </summary>
         private static bool SignatureHolds(string fullMessage, Func<string, string> change)
         {
-            var signature = new FullMessageParser(fullMessage).GetHeader().Sgntr.Any;
-            var document = new XmlDocument();
-            document.LoadXml(change(Regex.Match(fullMessage, @"<Document(.|\r\n)*?Document>").Value));
-            document.DocumentElement.AppendChild(document.ImportNode(signature, true));
+            var signature = new XmlDocument { PreserveWhitespace = true };
+            signature.LoadXml(Regex.Match(fullMessage, @"<Signature[\s\S]*?</Signature>").Value);
+            var document = new XmlDocument { PreserveWhitespace = true };
+            document.LoadXml(change(Regex.Match(fullMessage, @"<Document[\s\S]*?</Document>").Value));
+            document.DocumentElement.AppendChild(document.ImportNode(signature.DocumentElement, true));
             var signed = new SignedXml(document);
             signed.LoadXml((XmlElement)document.DocumentElement.LastChild);
             return signed.CheckSignature(Signer.Value, true);
