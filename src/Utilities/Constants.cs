@@ -14,6 +14,10 @@ namespace Core.Utilities
         public static string AtBranch = "branch";
         public static string NotCompleted = "notcom";
         public static string NotProvided = "NOT_PROVIDED";
-        public static string FirstPassword = "123456";
+        /// <summary>
+        /// The initial password of a new account, from the caller's appSettings key FirstPassword;
+        /// "123456" when the key is absent.
+        /// </summary>
+        public static string FirstPassword = System.Configuration.ConfigurationManager.AppSettings["FirstPassword"] ?? "123456";
     }
 }

@@ -51,7 +51,8 @@ namespace Core.Tests
         {
             var repo = new PageRepository();
             Assert.True(repo.CheckAccess(_role, "/Outward/Make.aspx"));
-            Assert.True(repo.CheckAccess(_role, "Make.aspx"));
+            Assert.False(repo.CheckAccess(_role, "Make.aspx"));
+            Assert.False(repo.CheckAccess(_role, "/Make.aspx"));
             Assert.False(repo.CheckAccess(_role, "ake.aspx"));
             Assert.False(repo.CheckAccess(_role, "/Outward/Check.aspx"));
             Assert.False(repo.CheckAccess(_role, ""));
@@ -78,6 +79,13 @@ namespace Core.Tests
                 new[] { "BDT", "USD", "EUR", "JPY", "GBP" }.Select(c => new Core.DAL.Entities.UserLimitEntity { Currency = c }).ToList(),
                 "admin", false, 2, "", out changes);
             Assert.Equal("/Home.aspx", new PageRepository().GetHomePageByUser(new UserRepository().GetUserByUserName("alice").UserID));
+            Assert.Null(new PageRepository().GetHomePageByUser(999));
+
+            new UserRepository().AddRole("Viewer", new List<int>(), "/Home.aspx");
+            new UserRepository().CreateUpdateUserEFT(0, "bob", new byte[32], _role + 1, 1, "", "", false, "admin", 30,
+                new[] { "BDT", "USD", "EUR", "JPY", "GBP" }.Select(c => new Core.DAL.Entities.UserLimitEntity { Currency = c }).ToList(),
+                "admin", false, 2, "", out changes);
+            Assert.Null(new PageRepository().GetHomePageByUser(new UserRepository().GetUserByUserName("bob").UserID));
         }
     }
 

@@ -63,6 +63,9 @@ namespace Core.Tests
             Assert.Equal((int)UserStatus.Inactive, user.ActivityStatus);
             Assert.Equal("Checker", new UserRepository().getRoleByUserID(id).RoleName);
             Assert.Equal(150m, new UserRepository().GetUserViewByCode("C-alice").Single().Make_BDT);
+            var reused = Assert.Throws<Exception>(() => new UserRepository().CreateUpdateUserEFT(id, "alice", "secret1".GetPasswordByteArray(), checker, _branch,
+                "Alice A", "018", false, "admin", 30, Limits(150m), "admin2", true, 2, "C-alice", out changes));
+            Assert.Equal("Last 2 passwords can not be used", reused.Message);
 
             Assert.Throws<Exception>(() => new UserRepository().CreateUpdateUserEFT(0, "bob", null, maker, _branch, "", "", false, "admin",
                 30, Limits(withGbp: false), "admin", false, 2, "", out changes));
@@ -171,7 +174,9 @@ namespace Core.Tests
             Assert.Equal(2, repo.GetPagesInRole(role).Count);
             var links = new UserRepository().GetPagesofRole(role);
             Assert.Contains("/Inward/List.aspx", links);
-            Assert.True(repo.CheckAccess(links, "List.aspx"));
+            Assert.True(repo.CheckAccess(links, "/Inward/List.aspx"));
+            Assert.False(repo.CheckAccess(links, "/List.aspx"));
+            Assert.False(repo.CheckAccess(links, ""));
             Assert.False(repo.CheckAccess(links, "Check.aspx"));
             Assert.False(repo.CheckAccess(null, "List.aspx"));
 

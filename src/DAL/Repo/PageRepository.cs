@@ -128,7 +128,7 @@ namespace Core.DAL.Repo
             if (pageLink == null || !pageLink.EndsWith(reqPage, StringComparison.Ordinal))
                 return false;
             int start = pageLink.Length - reqPage.Length;
-            return start == 0 || reqPage[0] == '/' || pageLink[start - 1] == '/';
+            return start == 0;
         }
 
         /// <summary>
@@ -231,8 +231,8 @@ namespace Core.DAL.Repo
         public String GetHomePageByUser(Int64 userID)
         {
             var user = DB.UserEFTs.Where(u => u.UserID == userID).Select(p => p).FirstOrDefault();
-            var page = user.Role.PagesInRoles.FirstOrDefault().PageE;
-            return page.PageLink;
+            var page = user?.Role.PagesInRoles.FirstOrDefault()?.PageE;
+            return page?.PageLink;
         }
 
         /// <summary>

@@ -146,8 +146,9 @@ namespace Core.DAL.Repo
             {
                 return DB.UserEFTs.Where(u => u.Role.RoleName.Equals("Cash")).ToList();
             }
-            catch
+            catch (Exception ex)
             {
+                SetError(true, ex.FullMessage());
                 return new List<UserEFT>();
             }
         }
@@ -394,9 +395,14 @@ namespace Core.DAL.Repo
                 user.Name = name;
                 user.LastModificationDate = DateTime.Now;
                 // With ignorePass set, the stored password, expiry and history are left untouched,
-                // and the password argument is ignored.
+                // and the password argument is ignored. A new password is checked against the last
+                // maxNoOfPass ones, as UpdatePassword does.
                 if (!ignorePass)
                 {
+                    if (maxNoOfPass != 0 && CheckLastPasswords(user.UserID, password, maxNoOfPass))
+                    {
+                        throw new Exception(string.Format("Last {0} passwords can not be used", maxNoOfPass));
+                    }
                     user.Password = password;
                     user.ExpiresOn = DateTime.Now.AddDays(expireAfter);
                     DB.password_history.AddObject(new password_history() { UserId = user.UserID, Password = password, ChangeDate = DateTime.Now, ChangeBy = doneBy });
@@ -648,15 +654,14 @@ namespace Core.DAL.Repo
 
         /// <summary>
         /// pagesInCurrentRole must be a List&lt;string&gt;. Null or any other type yields false,
-        /// because the exception is caught. Access is granted when any stored link ends with
-        /// reqPage, so a short reqPage can match several links.
+        /// because the exception is caught. Access is granted when a stored link equals reqPage.
         /// </summary>
         public bool CheckAccess(object pagesInCurrentRole, string reqPage)
         {
             try
             {
                 var pageCollection = (List<string>)pagesInCurrentRole;
-                return pageCollection.Any(pg => pg.EndsWith(reqPage));
+                return pageCollection.Any(pg => pg == reqPage);
             }
             catch
             {
