@@ -351,7 +351,8 @@ namespace Core.Utilities
 
             /// <summary>
             /// Left-pads to nine digits and reads them from the right, so "123456789" splits as 12
-            /// Crore, 34 Lac, 56 Thousand, 7 Hundred and 89. Groups that are zero add nothing.
+            /// Crore, 34 Lac, 56 Thousand, 7 Hundred and 89. Digits before the last seven are read
+            /// whole as the Crore, so "1234567890" gives 123 Crore. Groups that are zero add nothing.
             /// </summary>
             public static string translateWholeNumberNew(string number)
             {
@@ -367,7 +368,7 @@ namespace Core.Utilities
                 word = (thou == "" ? "" : thou + " Thousand ") + word;
                 string lac = Oneto99(number.Substring(length - 7, 2));
                 word = (lac == "" ? "" : lac + " Lac ") + word;
-                string crore = Oneto99(number.Substring(length - 9, 2));
+                string crore = length > 9 ? translateWholeNumberNew(number.Substring(0, length - 7)).Trim() : Oneto99(number.Substring(length - 9, 2));
                 word = (crore == "" ? "" : crore + " Crore ") + word;
 
                 return word;

@@ -101,8 +101,8 @@ namespace Core.xml
         public object GetDocument()
         {
             string full = _xml.Replace("<Document:Document", "<Document").Replace("Document:Document>", "Document>");
-            // Unlike the typed overload, \s here also accepts a bare "\n" line break.
-            Regex rDocument = new Regex(@"<Document(.|\s)*?Document>");
+            // Unlike the typed overload, this also accepts a bare "\n" line break.
+            Regex rDocument = new Regex(@"<Document[\s\S]*?Document>");
             try
             {
                 Match mDocument = rDocument.Match(full);

@@ -122,6 +122,9 @@ namespace Core.Tests
             Assert.Equal(2, reader.readAllCurrentMessage(0, _day, _day.AddDays(1), "123").Count());
             Assert.Equal(3, reader.GetMessageCount(_branch, _day, _day.AddDays(1), "123"));
             Assert.Equal(0, reader.GetMessageCount(0, _day.AddDays(1), _day.AddDays(2), "123"));
+            Assert.Equal(1, reader.GetMessageCount(_branch, _day, _day.AddDays(1), "999"));
+            Assert.Single(reader.readAllCurrentMessage(_branch, _day, _day.AddDays(1), "999"));
+            Assert.Single(reader.readAllCurrentMessage(branch, "999"));
 
             reader.upgradeTable(_branch, "123");
             Assert.Equal(5, new MessageRepository().GetMessageCount(0, _day, _day.AddDays(1), "123"));

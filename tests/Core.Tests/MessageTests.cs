@@ -109,6 +109,10 @@ namespace Core.Tests
             var unknown = new FullMessageParser("<Document xmlns=\"urn:iso:std:iso:20022:tech:xsd:pain.001.001.03\"><X/></Document>");
             Assert.Null(unknown.GetDocument());
             Assert.Equal("Unknown message: Document urn:iso:std:iso:20022:tech:xsd:pain.001.001.03", unknown.Message);
+
+            var truncated = new FullMessageParser("<Document xmlns=\"urn:iso:std:iso:20022:tech:xsd:camt.054.001.04\">" + new string(' ', 40));
+            Assert.True(System.Threading.Tasks.Task.Run(() => truncated.GetDocument()).Wait(TimeSpan.FromSeconds(10)));
+            Assert.Equal("Document not matched", truncated.Message);
         }
     }
 }

@@ -72,6 +72,14 @@ namespace Core.Tests
             Assert.Equal(7, check.GetEdroutExtraItemById(created[0].EdrOutId).MakerId);
             Assert.Equal("c@bank.test", check.GetEdroutExtraItemById(created[0].EdrOutId).SenderEmail);
             Assert.Equal(7, check.GetEdroutExtraItemById(created[1].EdrOutId).MakerId);
+
+            TestDatabase.Execute("eft.db", "DROP TABLE EdrOutExtraData");
+            var lateMail = Item(40m);
+            lateMail.SenderEmail = "d@bank.test";
+            var failed = new OutwardTransRepo();
+            var saved = failed.CreateEdrOutward170(new List<EdrOut> { lateMail }, "123");
+            Assert.True(failed.IsError);
+            Assert.Equal(saved[0].EdrOutId, new OutwardTransRepo().GetEdrOutByTxId("123" + _today + "0000005").EdrOutId);
         }
 
         [Fact]
@@ -147,6 +155,8 @@ namespace Core.Tests
 
             reader.UpdateEdrOutStatusOfList(items.Select(a => a.EdrOutId).ToList(), OutItemStatus.Completed);
             Assert.All(new OutwardTransRepo().GetEdrOuts().ToList(), a => Assert.Equal((int)OutItemStatus.Completed, a.Status));
+            reader.UpdateEdrOutStatusNPriorityByIds(new List<long> { items[1].EdrOutId, items[0].EdrOutId }, OutItemStatus.Completed, new List<string> { "22", "33" });
+            Assert.Equal(new[] { "0033", "0022" }, items.Take(2).Select(a => new OutwardTransRepo().GetEdrOutById(a.EdrOutId).ServiceLevel));
 
             reader.UpdateEdrOutStatusById(999, OutItemStatus.Sent);
             Assert.Equal("Item Not Found", reader.Message);

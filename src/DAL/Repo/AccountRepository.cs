@@ -207,6 +207,7 @@ namespace Core.DAL.Repo
                 {
                     DB.DeleteObject(existing);
                     SaveAll();
+                    IsError = false;
                 }
             }
             catch (Exception ex)
@@ -226,6 +227,7 @@ namespace Core.DAL.Repo
                     throw new Exception("Already Exists");
                 DB.AccountNoCharges.AddObject(new AccountNoCharge() { AccountNo = accno });
                 SaveAll();
+                IsError = false;
             }
             catch (Exception ex)
             {

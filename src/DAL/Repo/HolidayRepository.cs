@@ -39,13 +39,13 @@ namespace Core.DAL.Repo
                 Holiday h = new Holiday { DateOff = settDate };
                 DB.AddToHolidays(h);
 
-                // Any failure, a duplicate date included, is swallowed, so the caller cannot tell
-                // it was not stored.
+                // Any failure, a duplicate date included, is reported through SetError.
                 DB.SaveChanges();
+                SetError(false, "");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                SetError(true, ex.FullMessage());
             }
         }
 

@@ -17,7 +17,7 @@ namespace Core.DAL.Repo
 
             // Without the time part the date matches only balances stored for that calendar day,
             // as long as DateBalance holds a date with no time.
-            return DB.BankAccountBalanceViews.Where(a => a.DateBalance == settDate).OrderBy(a => a.Currency).OrderByDescending(a => a.CreationTime);
+            return DB.BankAccountBalanceViews.Where(a => a.DateBalance == settDate).OrderBy(a => a.Currency).ThenByDescending(a => a.CreationTime);
         }
 
         public void InsertSettlementReport052(string accId, BankAccountBalance052 balance)
@@ -213,7 +213,7 @@ namespace Core.DAL.Repo
 
         public IQueryable<BranchMessage> readAllCurrentMessage(Branch branch, string bcode)
         {
-            Branch defaultBranch = GetDefaultBranch(bcode);
+            Branch defaultBranch = GetDefaultBranch(bcode) ?? branch;
             DateTime from = DateTime.Now.Date;
             DateTime to = from.AddDays(1);
             IQueryable<BranchMessage> allCurrentMessage;
@@ -250,7 +250,7 @@ namespace Core.DAL.Repo
 
         public IEnumerable<BranchMessage> readAllCurrentMessage(long branchID, DateTime from, DateTime to, string bankcode)
         {
-            long defaultBranchID = branchID > 0 ? GetDefaultBranch(bankcode).BranchId : branchID;
+            long defaultBranchID = branchID > 0 ? GetDefaultBranch(bankcode)?.BranchId ?? branchID : branchID;
             IEnumerable<BranchMessage> allCurrentMessage;
             try
             {
@@ -278,7 +278,7 @@ namespace Core.DAL.Repo
 
         public int GetMessageCount(long branchID, DateTime from, DateTime to, string bankcode)
         {
-            long defaultBranchID = branchID > 0 ? GetDefaultBranch(bankcode).BranchId : branchID;
+            long defaultBranchID = branchID > 0 ? GetDefaultBranch(bankcode)?.BranchId ?? branchID : branchID;
             try
             {
                 int count = DB.br_rel_message.Count(brms =>
@@ -288,6 +288,7 @@ namespace Core.DAL.Repo
             }
             catch (Exception ex)
             {
+                SetError(true, ex.FullMessage());
                 return 0;
             }
 
@@ -298,8 +299,8 @@ namespace Core.DAL.Repo
             Branch selectedBranch = GetDefaultBranch(bankcode);
             try
             {
-                // Every stored notice gets a new link to the default branch, dated now. Any
-                // failure is swallowed and nothing is saved.
+                // Every stored notice gets a new link to the default branch, dated now. A failure
+                // saves nothing and is reported through SetError.
                 foreach (branch_message newBranchMessage in DB.branch_message)
                 {
                     br_rel_message newBranchMessageBranchRel = new br_rel_message
@@ -315,6 +316,7 @@ namespace Core.DAL.Repo
             }
             catch (Exception ex)
             {
+                SetError(true, ex.FullMessage());
             }
         }
 

@@ -103,6 +103,7 @@ namespace Core.DAL.Repo
 
         public List<EdrOut> CreateEdrOutward170(List<EdrOut> edrOutList, string bankCode)
         {
+            bool saved = false;
             try
             {
                 foreach (var edrOut in edrOutList)
@@ -113,11 +114,12 @@ namespace Core.DAL.Repo
                     DB.AddToEdrOuts(edrOut);
                 }
                 DB.SaveChanges();
+                saved = true;
                 IsError = false;
                 Message = string.Empty;
                 // Extra data needs the database-generated EdrOutId, so it can only be written
                 // after the first save. Each call saves on its own, so a failure here leaves the
-                // payments already stored.
+                // payments already stored, and they are returned with the error set.
                 foreach (var edrOut in edrOutList)
                 {
                     AddOrUpdateEroutExtraData(edrOut.EdrOutId, edrOut.SenderEmail, edrOut.ReceiverEmail);
@@ -129,7 +131,7 @@ namespace Core.DAL.Repo
             {
                 Message = exception.FullMessage();
                 IsError = true;
-                return null;
+                return saved ? edrOutList : null;
             }
         }
 
@@ -378,16 +380,13 @@ namespace Core.DAL.Repo
         {
             try
             {
-                // The counter starts at -1 so that the first item reads priorityList[0].
-                // Priorities are applied in the order the query returns rows, not in the order of
-                // edrOutIds. A shorter priority list throws, and nothing is saved.
-                int count = -1;
+                // Each item takes the priority at its id's position in edrOutIds. A shorter
+                // priority list throws, and nothing is saved.
                 var items = DB.EdrOuts.Where(a => edrOutIds.Contains(a.EdrOutId));
                 foreach (var item in items)
                 {
-                    count++;
                     item.Status = (int)status;
-                    item.ServiceLevel = priorityList[count].PadLeft(4, '0');
+                    item.ServiceLevel = priorityList[edrOutIds.IndexOf(item.EdrOutId)].PadLeft(4, '0');
                 }
                 SaveAll();
                 IsError = false;
@@ -775,8 +774,8 @@ namespace Core.DAL.Repo
                 foreach (var item in edrOutIdList)
                 {
                     // Makers are stamped on existing extra-data rows, and new rows are created
-                    // when missing. Everything is saved together at the end. Any exception is
-                    // swallowed without setting IsError or Message.
+                    // when missing. Everything is saved together at the end. A failure is
+                    // reported through IsError and Message.
                     var dbitem = DB.EdrOutExtraDatas.Where(x => x.EdrOutId == item).FirstOrDefault();
                     if (dbitem != null)
                     {
@@ -796,10 +795,12 @@ namespace Core.DAL.Repo
                 }
 
                 DB.SaveChanges();
+                IsError = false;
             }
-            catch (Exception)
+            catch (Exception exception)
             {
-
+                IsError = true;
+                Message = exception.Message;
             }
         }
     }

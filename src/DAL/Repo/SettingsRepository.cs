@@ -162,8 +162,8 @@ namespace Core.DAL.Repo
             {
                 // The names are lowercased once here, so each query compares against a fixed
                 // string.
-                var cnName = Core.Utilities.DALSettings.CertificateCn.ToLower();
-                var expName = Core.Utilities.DALSettings.CertificateExpiry.ToLower();
+                var cnName = global::Core.Utilities.DALSettings.CertificateCn.ToLower();
+                var expName = global::Core.Utilities.DALSettings.CertificateExpiry.ToLower();
 
                 var res =  new CertSettings();
                 res.Cn = DB.EFTSettings.Where(s => s.Name.ToLower() == cnName).Select(s => s.Value).First();
