@@ -125,10 +125,7 @@ namespace Core.DAL.Repo
 
         private static Boolean IsPathMatch(String pageLink, String reqPage)
         {
-            if (pageLink == null || !pageLink.EndsWith(reqPage, StringComparison.Ordinal))
-                return false;
-            int start = pageLink.Length - reqPage.Length;
-            return start == 0;
+            return String.Equals(pageLink, reqPage, StringComparison.Ordinal);
         }
 
         /// <summary>
