@@ -27,7 +27,7 @@ namespace Core.DAL.Repo
                 DB.RTGSMails.AddObject(recordToAdd);
                 DB.SaveChanges();
                 // The identifier is only assigned after SaveChanges stores the row.
-                return recordToAdd.MailId; ;
+                return recordToAdd.MailId;
             }
             catch (Exception ex)
             {

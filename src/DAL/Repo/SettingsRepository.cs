@@ -4,9 +4,6 @@ using Core.DAL.EFTModel;
 using System.Collections.Generic;
 using Core.DAL.Entities;
 
-using E = global::Core.DAL.EFTModel.EFTSetting;
-using S = global::Core.DAL.EFTModel.EFTSetting;
-
 using Core.Utilities;
 
 namespace Core.DAL.Repo
@@ -70,7 +67,7 @@ namespace Core.DAL.Repo
             try
             {
 
-                E s;
+                EFTSetting s;
 
                 s = DB.EFTSettings.Where(s1 => s1.Name == DALSettings.FTP_ip).FirstOrDefault();
                 s.Value = ip;
@@ -82,10 +79,10 @@ namespace Core.DAL.Repo
                 s.Value = pass;
 
                 s = DB.EFTSettings.Where(s1 => s1.Name == DALSettings.FTP_pathOutward).FirstOrDefault();
-                s.Value = FtpOutEntryPath; ;
+                s.Value = FtpOutEntryPath;
 
                 s = DB.EFTSettings.Where(s1 => s1.Name == DALSettings.FTP_pathOutReturn).FirstOrDefault();
-                s.Value = FtpOutRet ; ;
+                s.Value = FtpOutRet;
 
                 SaveAll();
 
@@ -115,7 +112,7 @@ namespace Core.DAL.Repo
         }
 
 
-        public List<S> GetAllSettings()
+        public List<EFTSetting> GetAllSettings()
         {
             try
             {
@@ -123,10 +120,10 @@ namespace Core.DAL.Repo
             }
             catch (Exception ex)
             {
-                return new List<global::Core.DAL.EFTModel.EFTSetting>();
+                return new List<EFTSetting>();
             }
         }
-        public string GetSettingsValue(List<S> list, string name)
+        public string GetSettingsValue(List<EFTSetting> list, string name)
         {
             try
             {
@@ -162,8 +159,8 @@ namespace Core.DAL.Repo
             {
                 // The names are lowercased once here, so each query compares against a fixed
                 // string.
-                var cnName = global::Core.Utilities.DALSettings.CertificateCn.ToLower();
-                var expName = global::Core.Utilities.DALSettings.CertificateExpiry.ToLower();
+                var cnName = DALSettings.CertificateCn.ToLower();
+                var expName = DALSettings.CertificateExpiry.ToLower();
 
                 var res =  new CertSettings();
                 res.Cn = DB.EFTSettings.Where(s => s.Name.ToLower() == cnName).Select(s => s.Value).First();
