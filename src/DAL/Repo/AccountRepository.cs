@@ -46,21 +46,21 @@ namespace Core.DAL.Repo
         }
 
         /// <summary>
-        /// Claims up to take of today's new (status 0) messages by marking them 1, so a later call
+        /// Claims up to take of today's New messages by marking them Processing, so a later call
         /// does not return them again. Messages inserted before midnight and still at 0 are never
         /// picked up after the date changes.
         /// </summary>
         public List<Sm> GetPendingSmsAndUpdateStatus(int take)
         {
             var today = DateTime.Now.Date;
-            var stNew = (short)0;
-            var cn = (short)1;
+            var stNew = (short)SmsStatus.New;
+            var processing = (short)SmsStatus.Processing;
             var result = DB.Sms.Where(a => a.InsertionTime >= today && a.Status == stNew).Take(take).ToList();
             if (result.Any())
             {
                 foreach (var sm in result)
                 {
-                    sm.Status = cn;
+                    sm.Status = processing;
                 }
                 DB.SaveChanges();
             }
@@ -143,7 +143,7 @@ namespace Core.DAL.Repo
                 {
                     Receiver = receiver,
                     Text = text,
-                    Status = 0, 
+                    Status = (short)SmsStatus.New, 
                     RequestId = DateTime.Now.ToString("yyyyMMddHHmmssfff"), 
                     InsertionTime = DateTime.Now, 
                     SendingTime = DateTime.Now

@@ -603,7 +603,7 @@ namespace Core.DAL.Repo
             // Several items may share one message, so counting distinct MessageId values gives the
             // number of messages rather than items.
             var count = DB.EdrIns.Where(a => a.SettlementDate >= from && a.SettlementDate < to
-                && a.ItemType == 10 && (branchId == 0 || a.OwnBranch == branchId))
+                && a.ItemType == (int)ItemType.Inward && (branchId == 0 || a.OwnBranch == branchId))
                 .Select(a => a.MessageId).Distinct().Count();
             return count;
         }
@@ -613,7 +613,7 @@ namespace Core.DAL.Repo
             from = from.Date;
             to = (to == DateTime.MaxValue) ? to : to.Date.AddDays(1);
             var items = DB.EdrIns.Where(a => a.SettlementDate >= from && a.SettlementDate < to
-                && a.ItemType == 10 && (branchId == 0 || a.OwnBranch == branchId))
+                && a.ItemType == (int)ItemType.Inward && (branchId == 0 || a.OwnBranch == branchId))
                 .GroupBy(a => a.Status).Select(g => new StatusCount() { status = g.Key, count = g.Count() })
                 .ToList();
             return items;

@@ -59,13 +59,13 @@ namespace Core.DAL.Repo
             try
             {
                 // The ID must be followed by ".", " ", ")" or the end of the text, so batch 12
-                // does not match "ID: 123". Entries of type 7 or 8 are returned for every batch
-                // whatever their details say.
+                // does not match "ID: 123". Outward make and check entries are returned for every
+                // batch whatever their details say.
                 return DB.ActionLogs.Where(i =>  ( i.Details==("ID: "+id) || i.Details.Contains("ID: " + id+".")
                                                     ||i.Details.Contains("ID: " + id + " ")
                                                     ||i.Details.Contains("ID: " + id + ")")
                                                     || i.Details.EndsWith("ID: " + id))
-                                                    || i.Type == 7 || i.Type == 8 );
+                                                    || i.Type == (int)ActionType.Outward_Make || i.Type == (int)ActionType.Outward_Check );
             }
             catch (Exception )
             {

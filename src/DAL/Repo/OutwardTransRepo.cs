@@ -175,9 +175,9 @@ namespace Core.DAL.Repo
 
         public bool CheckRecvBranch(string receiverRt, string recvBranch)
         {
-            // Only branches whose Type is 0 count as a match.
-            short invalid = 0;
-            // True only when a row has this routing number, this branch name and Type 0.
+            // Only branches whose Type is BranchType.Invalid count as a match.
+            short invalid = (short)BranchType.Invalid;
+            // True only when a row has this routing number, this branch name and that Type.
             if (DB.OtherBranches.FirstOrDefault(
                 i => i.BranchName == recvBranch && i.Type == invalid && i.RoutingNo == receiverRt) == null)
             {
@@ -189,7 +189,7 @@ namespace Core.DAL.Repo
 
         public bool CheckRecvBranchRt(string receiverRt)
         {
-            short invalid = 0;
+            short invalid = (short)BranchType.Invalid;
             if (DB.OtherBranches.FirstOrDefault(
                 i => i.Type == invalid && i.RoutingNo == receiverRt) == null)
             {
@@ -252,13 +252,14 @@ namespace Core.DAL.Repo
         {
             from = from.Date;
             to = to == DateTime.MaxValue ? to : to.Date.AddDays(1);
-            // Type 0 filters on the sender account and type 1 on the receiver account, using the
-            // same argument. Any other type returns an empty list without querying.
-            if (type == 0)
+            // Outward items filter on the sender account and inward returns on the receiver
+            // account, using the same argument. Any other type returns an empty list without
+            // querying.
+            if (type == (int)ItemType.Out)
             {
                 return DB.EdrBatchOuts.Where(a => a.ItemType == type && a.SettlementDate >= from && a.SettlementDate < to && a.SenderAccount == senderAcc)
                     .OrderBy(a => a.EdrOutId).ToList();
-            } else if (type == 1)
+            } else if (type == (int)ItemType.InRet)
             {
 
                 return DB.EdrBatchOuts.Where(a => a.ItemType == type && a.SettlementDate >= from && a.SettlementDate < to && a.ReceiverAccount == senderAcc)
@@ -469,9 +470,9 @@ namespace Core.DAL.Repo
 
         public List<StatusCount> GetOutwardStatusSummary(DateTime from, DateTime to, long branchId)
         {
-            // The status summary counts only item type 0 and groups by status. A status with no
+            // The status summary counts only outward items and groups by status. A status with no
             // rows is absent from the result rather than shown with a count of zero.
-            int outType = 0;
+            int outType = (int)ItemType.Out;
             from = from.Date;
             to = to == DateTime.MaxValue ? to : to.Date.AddDays(1);
             return
@@ -484,8 +485,8 @@ namespace Core.DAL.Repo
         public List<KeyCount> GetOutwardPrioritySummary(DateTime from, int status)
         {
             from = from.Date;
-            int outType = 0;
-            // Priority counts include both item type 0 and ILF items. The from date has no upper
+            int outType = (int)ItemType.Out;
+            // Priority counts include both outward and ILF items. The from date has no upper
             // bound, and rows are grouped by the padded ServiceLevel string.
             int ilfType = (int)ItemType.ILF_Return;
             return
@@ -499,7 +500,7 @@ namespace Core.DAL.Repo
         {
             var instType = (int)type;
             from = from.Date;
-            int outType = 0;
+            int outType = (int)ItemType.Out;
             int ilfType = (int)ItemType.ILF_Return;
             return
                 DB.EdrOuts.Where(

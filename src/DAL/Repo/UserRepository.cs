@@ -320,7 +320,7 @@ namespace Core.DAL.Repo
                     Password = password,
                     RoleID = roleID,
                     BranchID = branchID,
-                    ActivityStatus = 2,
+                    ActivityStatus = (int)UserStatus.Pending,
                     FullName = fullName,
                     PhoneNo = phone,
                     ExpiresOn = DateTime.Now.AddDays(expireAfter),
@@ -427,9 +427,9 @@ namespace Core.DAL.Repo
                     user.FullName = fullName;
                 }
                 user.PhoneNo = phone;
-                // Status is always overwritten on edit: 1 when inactive, otherwise 4. This
-                // replaces any pending or locked status.
-                user.ActivityStatus = isInactive ? 1 : 4;
+                // Status is always overwritten on edit: Inactive when inactive, otherwise
+                // UpdatePending. This replaces any pending or locked status.
+                user.ActivityStatus = isInactive ? (int)UserStatus.Inactive : (int)UserStatus.UpdatePending;
                 user.ModifiedBy = createdBy;
                 if (user.Code != code)
                 {
@@ -689,16 +689,16 @@ namespace Core.DAL.Repo
 
             user.ExpiresOn = System.DateTime.Now.AddDays(expiry);
             // A Pending update puts the account back into approval with ApprovedBy "Pending:0".
-            // Otherwise, status 3 is moved to 0 and every other status is left as it is.
+            // Otherwise, PasswordNotset is moved to Active and every other status is left as it is.
             if (statusToUpdate == UserStatus.Pending)
             {
-                user.ActivityStatus = (Int32)statusToUpdate;
+                user.ActivityStatus = (int)statusToUpdate;
                 user.ModifiedBy = modifiedBy;
                 user.ApprovedBy = "Pending:0";
             }
-            else if (user.ActivityStatus == 3)
+            else if (user.ActivityStatus == (int)UserStatus.PasswordNotset)
             {
-                user.ActivityStatus = 0;
+                user.ActivityStatus = (int)UserStatus.Active;
             }
             if (maxNoOfPass == 0)
                 user.LoginAttempt = 0;
