@@ -22,7 +22,7 @@ namespace Core.Builder
                 BICFI = bb.SwiftCode
             };
 
-            var fromParticipantIdentification = new BranchAndFinancialInstitutionIdentification5()
+            var toParticipantIdentification = new BranchAndFinancialInstitutionIdentification5()
             {
                 FinInstnId = participant
             };
@@ -32,17 +32,17 @@ namespace Core.Builder
                 BICFI = own.SwiftCode
             };
 
-            var toBranchInfo = new BranchAndFinancialInstitutionIdentification5()
+            var fromBranchInfo = new BranchAndFinancialInstitutionIdentification5()
             {
                 FinInstnId = owner
             };
 
-            // Fr carries our own bank and To carries the counterparty bank, so the variable names
-            // read the opposite way round; swap them and the header addresses the wrong party.
+            // Fr carries our own bank and To carries the counterparty bank; swap them and the
+            // header addresses the wrong party.
             var head = new BusinessApplicationHeaderV01
             {
-                Fr = new Party9Choice { Item = toBranchInfo },
-                To = new Party9Choice { Item = fromParticipantIdentification },
+                Fr = new Party9Choice { Item = fromBranchInfo },
+                To = new Party9Choice { Item = toParticipantIdentification },
                 BizMsgIdr = msgId,
                 BizSvc = Constants.BizSvc,
                 CreDt = DateTime.Now,
@@ -74,7 +74,7 @@ namespace Core.Builder
                 BICFI = bb.SwiftCode
             };
 
-            var fromParticipantIdentification = new BranchAndFinancialInstitutionIdentification5()
+            var toParticipantIdentification = new BranchAndFinancialInstitutionIdentification5()
             {
                 FinInstnId = participant
             };
@@ -84,7 +84,7 @@ namespace Core.Builder
                 BICFI = own.SwiftCode
             };
 
-            var toBranchInfo = new BranchAndFinancialInstitutionIdentification5()
+            var fromBranchInfo = new BranchAndFinancialInstitutionIdentification5()
             {
                 FinInstnId = owner
             };
@@ -92,8 +92,8 @@ namespace Core.Builder
             // Same direction as camt.003: Fr is our bank, To is the counterparty.
             var head = new BusinessApplicationHeaderV01
             {
-                Fr = new Party9Choice { Item = toBranchInfo },
-                To = new Party9Choice { Item = fromParticipantIdentification },
+                Fr = new Party9Choice { Item = fromBranchInfo },
+                To = new Party9Choice { Item = toParticipantIdentification },
                 BizMsgIdr = msgId,
                 BizSvc = Constants.BizSvc,
                 CreDt = DateTime.Now,

@@ -18,22 +18,22 @@ namespace Core.Utilities
         /// </summary>
         public static string GetRandomNumber(int length = 6)
         {
-            string seed = string.Empty;
+            string digits = string.Empty;
 
             using (System.Security.Cryptography.RandomNumberGenerator rng = System.Security.Cryptography.RandomNumberGenerator.Create())
             {
                 for (int i = 0; i < (length / 6); i++)
                 {
-                    seed += 100000 + GetSecureRandom(rng, 899999);
+                    digits += 100000 + GetSecureRandom(rng, 899999);
                 }
                 if (length % 6 != 0)
                 {
                     int power = (int)(Math.Pow(10, (length % 6) - 1));
-                    seed += power + GetSecureRandom(rng, power * 9 - 1);
+                    digits += power + GetSecureRandom(rng, power * 9 - 1);
                 }
             }
 
-            return seed;
+            return digits;
         }
 
         /// <summary>
@@ -42,16 +42,16 @@ namespace Core.Utilities
         /// </summary>
         public static string GetRandomString(int length = 6)
         {
-            string paramRandomString = "LabU8cAdeH7fghBi6PjGklXmC4noNpJq5DrKstE0uvZwFxyz1I2M9O3QRSTVWY";
-            string seed = string.Empty;
+            string alphabet = "LabU8cAdeH7fghBi6PjGklXmC4noNpJq5DrKstE0uvZwFxyz1I2M9O3QRSTVWY";
+            string text = string.Empty;
             using (System.Security.Cryptography.RandomNumberGenerator rng = System.Security.Cryptography.RandomNumberGenerator.Create())
             {
                 for (int i = 0; i < length; i++)
                 {
-                    seed += paramRandomString[GetSecureRandom(rng, paramRandomString.Length)];
+                    text += alphabet[GetSecureRandom(rng, alphabet.Length)];
                 }
             }
-            return seed;
+            return text;
         }
 
         /// <summary>

@@ -40,21 +40,21 @@ namespace Core.i20022
         {
             Regex r = new Regex(string.Format("<{0}.*</{0}>", tag));
 
-            string xml1 = xml;
+            string modified = xml;
             foreach (Match m in r.Matches(xml))
             {
                 string valueToBeRemoved = m.Value;
                 if (!string.IsNullOrWhiteSpace(valueToBeRemoved))
                 {
                     int indx = valueToBeRemoved.IndexOf(">");
-                    var isttl = valueToBeRemoved.Substring(0, indx + 1);
-                    var ii = valueToBeRemoved.Substring(indx + 1).Replace(string.Format("</{0}>", tag), "");
-                    ii = System.Convert.ToDecimal(ii).ToString("0.00");
-                    ii = isttl + ii + string.Format("</{0}>", tag);
-                    xml1 = xml1.Replace(valueToBeRemoved, ii);
+                    var openTag = valueToBeRemoved.Substring(0, indx + 1);
+                    var amount = valueToBeRemoved.Substring(indx + 1).Replace(string.Format("</{0}>", tag), "");
+                    amount = System.Convert.ToDecimal(amount).ToString("0.00");
+                    amount = openTag + amount + string.Format("</{0}>", tag);
+                    modified = modified.Replace(valueToBeRemoved, amount);
                 }
             }
-            return xml1;
+            return modified;
         }
     }
 }

@@ -258,12 +258,12 @@ namespace Core.DAL.Repo
             {
                 // The return row must already exist (created by AddUpdateEdrInReturn); this method
                 // only attaches the outgoing item to it and never creates the row.
-                var hasParent = DB.EdrInReturns.Where(a => a.Parent == parentId).FirstOrDefault();
-                if (hasParent == null)
+                var edrInReturn = DB.EdrInReturns.Where(a => a.Parent == parentId).FirstOrDefault();
+                if (edrInReturn == null)
                 {
                     throw new Exception("Return Entry not found with ID:" + parentId);
                 }
-                var original = hasParent.EdrIn;
+                var original = edrInReturn.EdrIn;
                 // The sequence value is drawn before anything is saved, so a failure further down
                 // still consumes a number and leaves a gap.
                 var seq = DB.GetSequenceNumber("edr_trace", 1) + "";
@@ -293,12 +293,12 @@ namespace Core.DAL.Repo
                 // Linking the new item as EdrIn1 on the existing return row is what lets
                 // UpdateOutRetStatusByParentTxId and UpdateEdrStatusWithReturnParent reach it
                 // later through the parent.
-                hasParent.EdrIn1 = item;
+                edrInReturn.EdrIn1 = item;
                 DB.EdrIns.AddObject(item);
                 DB.SaveChanges();
                 IsError = false;
                 Message = "Outward return Item Inserted with TxId: " + item.TransactionId;
-                return hasParent;
+                return edrInReturn;
             }
             catch (Exception e)
             {

@@ -71,22 +71,22 @@ namespace Core.DAL.Repo
         {
             try
             {
-                PageE Obj = DB.PageEs.Where(p => p.PageID == pageID).First();
-                if (Obj != null)
+                PageE page = DB.PageEs.Where(p => p.PageID == pageID).First();
+                if (page != null)
                 {
-                    Obj.PageName = pageName;
-                    Obj.PageLink = pageLink;
-                    Obj.Description = pageDesc;
-                    Obj.HelpText = help;
+                    page.PageName = pageName;
+                    page.PageLink = pageLink;
+                    page.Description = pageDesc;
+                    page.HelpText = help;
                     if (parentID == 0)
                     {
-                        Obj.ParentPageID = null;
+                        page.ParentPageID = null;
                     }
                     else
                     {
-                        Obj.ParentPageID = parentID;
+                        page.ParentPageID = parentID;
                     }
-                    Obj.Type = type;
+                    page.Type = type;
                     DB.SaveChanges();
                     return true;
                 }

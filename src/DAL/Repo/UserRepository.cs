@@ -22,13 +22,13 @@ namespace Core.DAL.Repo
         /// </summary>
         public bool CreateUserEFT(UserEFT user, bool delayed = false)
         {
-            UserEFT user1 = DB.UserEFTs.SingleOrDefault(c => c.Name == user.Name);
-            Role r = DB.Roles.SingleOrDefault(o => o.RoleID == 5);
+            UserEFT existingUser = DB.UserEFTs.SingleOrDefault(c => c.Name == user.Name);
+            Role role = DB.Roles.SingleOrDefault(o => o.RoleID == 5);
 
-            if (user1 == null)
+            if (existingUser == null)
             {
 
-                user.Role = r;
+                user.Role = role;
                 DB.UserEFTs.AddObject(user);
                 if (!delayed)
                 {
