@@ -10,7 +10,7 @@ namespace Core.i20022
             string valueToBeRemoved = r.Match(xml).Value;
             if (!string.IsNullOrWhiteSpace(valueToBeRemoved))
             {
-                var dt = r.Match(xml).Value;
+                var dt = valueToBeRemoved;
                 dt = dt.Replace("<CreDt>", "").Replace("</CreDt>", "");
                 if (dt.Length > 23) dt = dt.Substring(0, 23);
                 if (!dt.EndsWith("Z")) dt += "Z";
@@ -26,7 +26,7 @@ namespace Core.i20022
             string valueToBeRemoved = r.Match(xml).Value;
             if (!string.IsNullOrWhiteSpace(valueToBeRemoved))
             {
-                var dt = r.Match(xml).Value;
+                var dt = valueToBeRemoved;
                 dt = dt.Replace(string.Format("<{0}>", tag), "").Replace(string.Format("</{0}>", tag), "");
                 if (dt.Length > 23) dt = dt.Substring(0, 23);
                 if (!dt.EndsWith("Z")) dt += "Z";

@@ -111,7 +111,7 @@ namespace Core.xml
                     string Document = mDocument.Value;
                     MessageDocument mdDocument = new MessageDocument(Document);
 
-                    object obDocument = (object)mdDocument.ToObject();
+                    object obDocument = mdDocument.ToObject();
                     if (!string.IsNullOrEmpty(mdDocument.ErrorText))
                     {
                         throw new Exception(mdDocument.ErrorText);

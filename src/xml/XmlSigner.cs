@@ -26,9 +26,7 @@ namespace Core.xml
             XadesSignDsl xades = XadesHelper.Sign(xmlDoc);
             xades = xades.Using(cert);
             xades = xades.IncludingCertificateInSignature();
-            XmlElement retVal = xades.SignAndGetXmlRtgs();
-
-            return retVal;
+            return xades.SignAndGetXmlRtgs();
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Core.DAL.Repo
         {
             try
             {
-                var ba = (DB.BankAccounts.FirstOrDefault(a => a.Number == accNo));
+                var ba = DB.BankAccounts.FirstOrDefault(a => a.Number == accNo);
                 if (ba == null)
                     throw new Exception("Account Not Found: " + accNo);
 

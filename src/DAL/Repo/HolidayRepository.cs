@@ -101,7 +101,7 @@ namespace Core.DAL.Repo
         public bool IsHoliday(DateTime date)
         {
             // Compares year, month and day separately so a stored time of day is ignored.
-            var d = DB.Holidays.Select(a => a).FirstOrDefault(a=>a.DateOff.Year == date.Year 
+            var d = DB.Holidays.FirstOrDefault(a=>a.DateOff.Year == date.Year 
                                     && a.DateOff.Month == date.Month && a.DateOff.Day == date.Day);
             if (d != null)
                 return true;

@@ -77,7 +77,7 @@ namespace Core.DAL.Repo
                     Bank = bank,
                     CreationDate = creaDate,
                     ItemType = (int)itemType,
-                    LocalInstrument = (int)(LocalInstrumentEnum.None),
+                    LocalInstrument = (int)LocalInstrumentEnum.None,
                     CategoryPurpose = "N/A",
                     SenderAccount = senderAcc
                 };
@@ -135,7 +135,7 @@ namespace Core.DAL.Repo
                 item.Bank = bank;
                 item.CreationDate = creaDate;
                 item.ItemType = (int)itemType;
-                item.LocalInstrument = (int)(LocalInstrumentEnum.None);
+                item.LocalInstrument = (int)LocalInstrumentEnum.None;
                 item.CategoryPurpose = "N/A";
                 item.ReceiverAccount = "N/A";
                 item.ReceiverName = "N/A";
@@ -578,22 +578,20 @@ namespace Core.DAL.Repo
             // SettlementDate < 6 May.
             to = (to == DateTime.MaxValue) ? to : to.Date.AddDays(1);
             // Only outgoing return items are counted here, grouped by status.
-            var items = DB.EdrIns.Where(a => a.SettlementDate >= from && a.SettlementDate < to
+            return DB.EdrIns.Where(a => a.SettlementDate >= from && a.SettlementDate < to
                 && a.ItemType == outType)
                 .GroupBy(a => a.Status).Select(g => new StatusCount() { status = g.Key, count = g.Count() })
                 .ToList();
-            return items;
         }
         
         public List<TypeCount> GetInwardItemSummary(DateTime from, DateTime to, long branchId)
         {
             from = from.Date;
             to = (to == DateTime.MaxValue) ? to : to.Date.AddDays(1);
-            var items = DB.EdrIns.Where(a => a.SettlementDate >= from && a.SettlementDate < to
+            return DB.EdrIns.Where(a => a.SettlementDate >= from && a.SettlementDate < to
                 && (branchId == 0 || a.OwnBranch == branchId))
                 .GroupBy(a => a.ItemType).Select(g => new TypeCount() { type = g.Key, count = g.Count() })
                 .ToList();
-            return items;
         }
         
         public int GetInwardMessageCount(DateTime from, DateTime to, long branchId)
@@ -602,39 +600,35 @@ namespace Core.DAL.Repo
             to = (to == DateTime.MaxValue) ? to : to.Date.AddDays(1);
             // Several items may share one message, so counting distinct MessageId values gives the
             // number of messages rather than items.
-            var count = DB.EdrIns.Where(a => a.SettlementDate >= from && a.SettlementDate < to
+            return DB.EdrIns.Where(a => a.SettlementDate >= from && a.SettlementDate < to
                 && a.ItemType == (int)ItemType.Inward && (branchId == 0 || a.OwnBranch == branchId))
                 .Select(a => a.MessageId).Distinct().Count();
-            return count;
         }
 
         public List<StatusCount> GetInwardItemStatusSummary(DateTime from, DateTime to, long branchId)
         {
             from = from.Date;
             to = (to == DateTime.MaxValue) ? to : to.Date.AddDays(1);
-            var items = DB.EdrIns.Where(a => a.SettlementDate >= from && a.SettlementDate < to
+            return DB.EdrIns.Where(a => a.SettlementDate >= from && a.SettlementDate < to
                 && a.ItemType == (int)ItemType.Inward && (branchId == 0 || a.OwnBranch == branchId))
                 .GroupBy(a => a.Status).Select(g => new StatusCount() { status = g.Key, count = g.Count() })
                 .ToList();
-            return items;
         }
 
         public IQueryable<EdrBatchIn> GetInwardBatchItemsByTypeAndDate(DateTime from, DateTime to, int itemType, long branchId)
         {
             from = from.Date;
             to = (to == DateTime.MaxValue) ? to : to.Date.AddDays(1);
-            var items = DB.EdrBatchIns.Where(a => a.ItemType == itemType && a.SettlementDate >= from && a.SettlementDate < to
+            return DB.EdrBatchIns.Where(a => a.ItemType == itemType && a.SettlementDate >= from && a.SettlementDate < to
                 && (a.BranchId == branchId || branchId == 0)).OrderBy(a => a.EdrInId);
-            return items;
         }
 
         public IQueryable<EdrBatchIn> GetInwardBatchItemsByTypeStatusAndDate(DateTime from, DateTime to, int status, int itemType, long branchId)
         {
             from = from.Date;
             to = (to == DateTime.MaxValue) ? to : to.Date.AddDays(1);
-            var items = DB.EdrBatchIns.Where(a => a.ItemType == itemType & a.Status == status && a.SettlementDate >= from && a.SettlementDate < to
+            return DB.EdrBatchIns.Where(a => a.ItemType == itemType && a.Status == status && a.SettlementDate >= from && a.SettlementDate < to
                 && (a.BranchId == branchId || branchId == 0)).OrderBy(a => a.EdrInId);
-            return items;
         }
 
         public void UpdateCbsTxId(long edrInId, string cbsTxId, int status)

@@ -281,10 +281,9 @@ namespace Core.DAL.Repo
             long defaultBranchID = branchID > 0 ? GetDefaultBranch(bankcode)?.BranchId ?? branchID : branchID;
             try
             {
-                int count = DB.br_rel_message.Count(brms =>
+                return DB.br_rel_message.Count(brms =>
                         brms.CreationDate >= from && brms.CreationDate < to
                         && (branchID == 0 || brms.BranchID == branchID || brms.BranchID == defaultBranchID));
-                return count;
             }
             catch (Exception ex)
             {

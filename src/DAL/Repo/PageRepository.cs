@@ -227,7 +227,7 @@ namespace Core.DAL.Repo
 
         public String GetHomePageByUser(Int64 userID)
         {
-            var user = DB.UserEFTs.Where(u => u.UserID == userID).Select(p => p).FirstOrDefault();
+            var user = DB.UserEFTs.Where(u => u.UserID == userID).FirstOrDefault();
             var page = user?.Role.PagesInRoles.FirstOrDefault()?.PageE;
             return page?.PageLink;
         }

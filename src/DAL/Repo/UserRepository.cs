@@ -190,8 +190,7 @@ namespace Core.DAL.Repo
         /// </summary>
         public List<UserEFT> getUsers(string userID)
         {
-            var list = DB.UserEFTs.Where(user => userID == "" ? true : user.Name.Contains(userID)).ToList();
-            return list;
+            return DB.UserEFTs.Where(user => userID == "" ? true : user.Name.Contains(userID)).ToList();
         }
 
         public IQueryable<Role> GetRoles()
@@ -646,8 +645,7 @@ namespace Core.DAL.Repo
         {
             try
             {
-                var pagecollection = DB.PagesInRoles.Where(pr => pr.RoleID == roleID).Select(pr => pr.PageE.PageLink).ToList();
-                return pagecollection;
+                return DB.PagesInRoles.Where(pr => pr.RoleID == roleID).Select(pr => pr.PageE.PageLink).ToList();
             }
             catch { return null; }
         }
